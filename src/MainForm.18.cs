@@ -23,19 +23,7 @@ namespace Microsoft.Samples.SerialTest
         private float maior_hs_float;
         private float maior_rtd_float;
         public float offset_ia;
-        public string SelecaoProduto;
         //
-        public bool lendo_perfil_oscilo_eventos; //seta variável para não atualizar medidas instantaneas enquando estiver lendo o perfil, oscilo ou eventos
-        public bool fixou_cursor_1; //variável que controla se o cursor(barra vertical na tela ) foi fixado ou não
-        public bool fixou_cursor_2; //variável que controla se o cursor(barra vertical na tela ) foi fixado ou não
-        public bool draw1;
-        public bool draw2;
-        public bool draw3;
-        public bool draw4;
-        public bool draw5;
-        public bool draw6;
-        public bool draw7;
-        public bool draw8;
         private Button button4;
         private Button button8;
         private Button button_aceito;
@@ -136,29 +124,11 @@ namespace Microsoft.Samples.SerialTest
         private TabPage tabPage_medicao;
         private ToolStripMenuItem configuraçõesToolStripMenuItem;
         private ToolStripMenuItem idioma_ingles;
-        public int FatorDeCompressaoPerfil;
-        public bool perfil_em_tela;
-        public bool eventos_em_tela;
-        public int buffer_offset;
-        public bool oscilo_em_tela;
-        public char perfil_tipo; //se esta em detalhado ou em compacto
-        public char grafico_view; //para controle de atualização dos graficos
-        public byte[] work_buffer; //buffer para gravar qualquer coisa
 
-        public string space_string0; //para evitar warning de unsaved value
-        public string space_string1; //para evitar warning de unsaved value
-        public string space_string2; //para evitar warning de unsaved value
 
-        public string data_txt; //para evitar warning de unsaved value
 
-        public byte[] buffer_rel; //para resolver problema com calcula DNP_TIME
 
-        public Int64 time_tic_dnp;
-        public Int64 time_tic_dnp_old;
-        public Int64 time_tic_dnp_new;
-        public string tmp_string; //string da conversão de tipo char para string
 
-        public bool aceito; //indica que o usuario aceitou os termos de condições de uso
 
 
         //Procedimento chamado ao clicar no botão "Aceito" dentro do painel "Termos de condições de uso"

@@ -9,58 +9,12 @@ namespace Microsoft.Samples.SerialTest
 {
 	public partial class MainForm : Form
 	{
-		public const long QUANTIDADE_PONTOS_COMPRESSAO_PERFIL = 154;
 		public const long QUANTIDADE_BYTES_PC = 3908880;
 
-		public int mouse_x;
 		
-		private System.Windows.Forms.Button button_y8;
-		private System.Windows.Forms.Button button_y9;
-		private System.Windows.Forms.Button button_y10;
-		private System.Windows.Forms.Button button_y11;
-		private System.Windows.Forms.Button button_y12;
-		private System.Windows.Forms.Button button_y13;
-		private System.Windows.Forms.Button button_y14;
-		private System.Windows.Forms.Button button_y15;
-		private System.Windows.Forms.Button button_y16;
-		private System.Windows.Forms.Button button_y17;
-		private System.Windows.Forms.Button button_y18;
-		private System.Windows.Forms.Button button_y19;
-		private System.Windows.Forms.Button button_y20;
-		private System.Windows.Forms.Button button_y21;
-		private System.Windows.Forms.Button button_y22;
-		private System.Windows.Forms.Button button_y23;
-		private System.Windows.Forms.Button button_y24;
-		private System.Windows.Forms.Button button_y25;
-		private System.Windows.Forms.Button button_y26;
-		private System.Windows.Forms.Button button_y27;
-		private System.Windows.Forms.Button button_y28;
-		private System.Windows.Forms.Button button_y29;
-		private System.Windows.Forms.Button button_y30;
-		private System.Windows.Forms.Button button_y31;
 		
 		private System.Windows.Forms.GroupBox groupBox3;
-		private System.Windows.Forms.Label label_delta_time;
-		internal System.Windows.Forms.Panel panelFunctionDiagram;
-		private System.Windows.Forms.PictureBox pictureBox3;
-		private System.Windows.Forms.PictureBox pictureBox4;
 		
-		private float maior_pu_float;
-		private float maior_hs_float;
-		private float maior_rtd_float;
-		public bool fixou_cursor_1;
-		public bool fixou_cursor_2;
-		public int FatorDeCompressaoPerfil;
-		public byte[] perfil_buffer;
-		public bool perfil_em_tela;
-		public bool eventos_em_tela;
-		public int buffer_offset;
-		public bool oscilo_em_tela;
-		public char perfil_tipo;
-		public byte[] work_buffer;
-		public long time_tic_dnp;
-		public long time_tic_dnp_old;
-		public long time_tic_dnp_new;
 
 		public void eventos_estados()
 		{
