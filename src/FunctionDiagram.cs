@@ -1169,9 +1169,9 @@ namespace Microsoft.Samples.SerialTest
 			
 			mWidthPixels = WidthPixels;
 			mHeightPixels = HeightPixels;
-			// 16 bpp without alpha; the bitmap is exposed through ChartBitmap and outlives the
-			// Graphics disposed at the end.
-			mBitmap = new Bitmap (WidthPixels, HeightPixels, PixelFormat.Format16bppRgb555);
+			// 24 bpp without alpha (Mono's GDI+ cannot draw into a 16 bpp bitmap); the bitmap is
+			// exposed through ChartBitmap and outlives the Graphics disposed at the end.
+			mBitmap = new Bitmap (WidthPixels, HeightPixels, PixelFormat.Format24bppRgb);
 			mGraphics = Graphics.FromImage (mBitmap);
 			mGraphics.FillRectangle (new SolidBrush(Color.LightGray), 0, 0, WidthPixels, HeightPixels);
 		
