@@ -44,7 +44,7 @@ namespace Microsoft.Samples.SerialTest
             ajusta_multiplicador_programacao_view();
             // Only a register value of exactly 1 selects the first option. 0 and any other value
             // select the second, so the two radio buttons always end up in one state or the other.
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg000_manual.Checked = true;
             else
                 radioButton_reg000_autom.Checked = true;
@@ -55,7 +55,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 5;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg001_manual.Checked = true;
             else
                 radioButton_reg001_autom.Checked = true;
@@ -66,28 +66,28 @@ namespace Microsoft.Samples.SerialTest
             ajusta_multiplicador_programacao_view();
             // Same rule as the radio pairs: only 1 checks the box, and any other value unchecks
             // it.
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 checkBox_reg002.CheckState = CheckState.Checked;
             else
                 checkBox_reg002.CheckState = CheckState.Unchecked;
 
             indice_do_atributo = 15;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 checkBox_reg003.CheckState = CheckState.Checked;
             else
                 checkBox_reg003.CheckState = CheckState.Unchecked;
 
             indice_do_atributo = 20;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 checkBox_reg004.CheckState = CheckState.Checked;
             else
                 checkBox_reg004.CheckState = CheckState.Unchecked;
 
             indice_do_atributo = 25;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 checkBox_reg005.CheckState = CheckState.Checked;
             else
                 checkBox_reg005.CheckState = CheckState.Unchecked;
@@ -96,49 +96,49 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 30;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg006_ligar.Checked = true;
             else
                 radioButton_reg006_desligar.Checked = true;
 
             indice_do_atributo = 35;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg007_ligar.Checked = true;
             else
                 radioButton_reg007_desligar.Checked = true;
 
             indice_do_atributo = 40;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg008_ligar.Checked = true;
             else
                 radioButton_reg008_desligar.Checked = true;
 
             indice_do_atributo = 45;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg009_ligar.Checked = true;
             else
                 radioButton_reg009_desligar.Checked = true;
 
             indice_do_atributo = 50;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg010_ligar.Checked = true;
             else
                 radioButton_reg010_desligar.Checked = true;
 
             indice_do_atributo = 55;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg011_ligar.Checked = true;
             else
                 radioButton_reg011_desligar.Checked = true;
 
             indice_do_atributo = 60;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg012_ligar.Checked = true;
             else
                 radioButton_reg012_desligar.Checked = true;
@@ -147,7 +147,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 65;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 // The reg2xx controls mirror the reg0xx ones and are set in the same branch, so
                 // both show the same state after a refresh.
@@ -163,7 +163,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 70;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 radioButton_reg014_ligar.Checked = true;
                 radioButton_reg214_ligado.Checked = true;
@@ -176,7 +176,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 75;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 radioButton_reg015_ligar.Checked = true;
                 radioButton_reg215_ligado.Checked = true;
@@ -189,7 +189,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 80;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 radioButton_reg016_ligar.Checked = true;
                 radioButton_reg216_ligado.Checked = true;
@@ -214,7 +214,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 90;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg018_ligar.Checked = true;
             else
                 radioButton_reg018_desligar.Checked = true;
@@ -1022,7 +1022,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 695;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 radioButton_reg139_ligar.Checked = true;
                 // The _pp radio is kept in step with the main pair in both branches.
@@ -1051,7 +1051,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 715;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg143_ligar.Checked = true;
             else
                 radioButton_reg143_desligar.Checked = true;
@@ -1063,34 +1063,34 @@ namespace Microsoft.Samples.SerialTest
             // This field has no ajusta_multiplicador_programacao_view call. Its bits are tested
             // directly on the low byte (offset +1). Bits 0 to 4 (masks 1, 2, 4, 8, 16) drive
             // checkBox25 to checkBox29 in that order.
-            if ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 1) == 1)
+            if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 1) == 1)
                 checkBox25.CheckState = CheckState.Checked;
             else
                 checkBox25.CheckState = CheckState.Unchecked;
 
-            if ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 2) == 2)
+            if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 2) == 2)
                 checkBox26.CheckState = CheckState.Checked;
             else
                 checkBox26.CheckState = CheckState.Unchecked;
 
-            if ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 4) == 4)
+            if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 4) == 4)
                 checkBox27.CheckState = CheckState.Checked;
             else
                 checkBox27.CheckState = CheckState.Unchecked;
 
-            if ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 8) == 8)
+            if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 8) == 8)
                 checkBox28.CheckState = CheckState.Checked;
             else
                 checkBox28.CheckState = CheckState.Unchecked;
 
-            if ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 16) == 16)
+            if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 16) == 16)
                 checkBox29.CheckState = CheckState.Checked;
             else
                 checkBox29.CheckState = CheckState.Unchecked;
 
             // The same register is also shown as a whole 16-bit value, high byte times 256 plus
             // low byte. Example: 0x00 and 0x13 give 19, which is bits 1, 2 and 16 set.
-            temp_float = ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]] * 256) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2]+1];
+            temp_float = ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * 256) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]+1];
             // Converts the raw 16-bit value to text for reg144 with the same formatter used
             // elsewhere, writing tmp_string.
             convert_data_to_string_n_casas(temp_float);
@@ -1098,7 +1098,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 725;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
             {
                 // Same as reg139: the _pp pair follows the main pair.
                 radioButton_reg145_ligar.Checked = true;
@@ -1139,14 +1139,14 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 765;
             ajusta_multiplicador_programacao_view();
             // Only 1 selects "sim"; every other value selects "nao".
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg153_Enb1_sim.Checked = true;
             else
                 radioButton_reg153_Enb1_nao.Checked = true;
 
             indice_do_atributo = 770;
             ajusta_multiplicador_programacao_view();
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2]] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 1)
                 radioButton_reg154_Enb2_sim.Checked = true;
             else
                 radioButton_reg154_Enb2_nao.Checked = true;
@@ -1163,7 +1163,7 @@ namespace Microsoft.Samples.SerialTest
                 // Example: bytes 0x12 and 0x34 give 1*1000 + 2*100 + 3*10 + 4 = 1234.
                 // tmp_string_12 then starts the relay text as that number followed by an
                 // underscore.
-                temp_float = ((programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 1000 + (programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0x0F) * 100 + ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
+                temp_float = ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 1000 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0F) * 100 + ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
                 tmp_string = Convert.ToString(temp_float);
                 // The relay text is assembled in tmp_string_12. tmp_string is reused for each
                 // part, so the parts must be appended in this order.
@@ -1173,7 +1173,7 @@ namespace Microsoft.Samples.SerialTest
                 // Six BCD digits. The byte at offset +2 holds the two most significant digits, and
                 // the pair at +0/+1 holds the lower four. Example: 0x01, then 0x23 0x45, gives
                 // 12345.
-                temp_float = ((programacao_reg[registro_atributo[indice_do_atributo + 2]+2] & 0xF0) >> 4) * 100000 + (programacao_reg[registro_atributo[indice_do_atributo + 2]+2] & 0x0F) * 10000 + ((programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 1000 + (programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0x0F) * 100 + ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
+                temp_float = ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]+2] & 0xF0) >> 4) * 100000 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]+2] & 0x0F) * 10000 + ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 1000 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0F) * 100 + ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
                 tmp_string = " ";
                 // Left-pads to six digits so the relay text has a fixed width. Example: 1234
                 // becomes "001234". Only values of 100000 and up skip the padding branches.
@@ -1190,7 +1190,7 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = 875;
                 // Only the low byte is used here, as two BCD digits. Values under 10 get a leading
                 // zero, so 0x07 gives "07".
-                temp_float = ((programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
+                temp_float = ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0xF0) >> 4) * 10 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0x0F);
                 // tmp_string is reset here, so the space or zeros from the previous part do not
                 // carry over.
                 if (temp_float < 10) tmp_string = "0"; else tmp_string = "";
@@ -1223,7 +1223,7 @@ namespace Microsoft.Samples.SerialTest
             // 134/135/138 combos and disables the 128 to 133 group. Any other value selects
             // identificador_com 2, which does the reverse, so only one group is editable at a
             // time.
-            if (programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] == 1)
+            if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] == 1)
             {
                 identificador_com = 1;
                 comboBox_reg134.Enabled = true;

@@ -57,7 +57,7 @@ namespace Microsoft.Samples.SerialTest
 			// Copies 6 consecutive bytes starting at the slot for attribute 867 into frame bytes 7
 			// to 12, which makes a 13-byte frame.
 			for (i=0 ; i<6 ; i++ )
-				data_tx[i+7] =(byte) (programacao_reg[registro_atributo[indice_do_atributo+2]+i]);					
+				data_tx[i+7] =(byte) (programacao_reg[(int)registro_atributo[indice_do_atributo+2]+i]);					
 			
 			// The length 13 must match the header (7 bytes) plus the data (6 bytes). If the
 			// register count or byte count changes, this number must change with it.
@@ -96,13 +96,13 @@ namespace Microsoft.Samples.SerialTest
 	                     // The bytes are not stored in text order. Characters 0-3 go to offsets 0
 	                     // and 1, characters 5-6 go to offset 4, characters 7-10 go to offsets 2
 	                     // and 3, and characters 11-12 go to offset 5. Character 4 is skipped.
-	                     programacao_reg[registro_atributo[indice_do_atributo+2]]=  (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(0,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(1,1)));
-						 programacao_reg[registro_atributo[indice_do_atributo+2]+1]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(2,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(3,1)));
-						 programacao_reg[registro_atributo[indice_do_atributo+2]+4]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(5,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(6,1)));  
+	                     programacao_reg[(int)registro_atributo[indice_do_atributo+2]]=  (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(0,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(1,1)));
+						 programacao_reg[(int)registro_atributo[indice_do_atributo+2]+1]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(2,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(3,1)));
+						 programacao_reg[(int)registro_atributo[indice_do_atributo+2]+4]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(5,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(6,1)));  
 						 //186 - 08/07 to 10/07
-						 programacao_reg[registro_atributo[indice_do_atributo+2]+2]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(7,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(8,1)));
-						 programacao_reg[registro_atributo[indice_do_atributo+2]+3]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(9,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(10,1)));
-						 programacao_reg[registro_atributo[indice_do_atributo+2]+5]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(11,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(12,1))); 
+						 programacao_reg[(int)registro_atributo[indice_do_atributo+2]+2]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(7,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(8,1)));
+						 programacao_reg[(int)registro_atributo[indice_do_atributo+2]+3]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(9,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(10,1)));
+						 programacao_reg[(int)registro_atributo[indice_do_atributo+2]+5]= (byte)(System.Convert.ToByte(textBox_reg173.Text.Substring(11,1))*16+System.Convert.ToByte(textBox_reg173.Text.Substring(12,1))); 
 					}	
 						catch
 						{}	  

@@ -1,0 +1,94 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Samples.SerialTest;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RelayConfigurator.Tests
+{
+    /// <summary>
+    /// Starts the program as Main does, in a fresh working folder, and drives it through its
+    /// controls the way a user would.
+    /// </summary>
+    sealed class FormDriver : IDisposable
+    {
+        public readonly MainForm Form;
+        public readonly string Folder;
+        readonly string previous;
+
+        public FormDriver(bool accepted = true)
+        {
+            previous = Environment.CurrentDirectory;
+            Folder = Path.Combine(Path.GetTempPath(), "relaycfg-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            Environment.CurrentDirectory = Folder;
+            Form = new MainForm();
+            Form.Show();
+            Pump(300);
+            if (accepted)
+                Click("button_aceito");
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            var found = Form.Controls.Find(name, true);
+            Assert.True(found.Length == 1, "control " + name);
+            return (T)found[0];
+        }
+
+        public ToolStripItem Item(string name)
+        {
+            foreach (var strip in Form.Controls.OfType<ToolStrip>())
+            {
+                var found = strip.Items.Find(name, true);
+                if (found.Length > 0) return found[0];
+            }
+            throw new InvalidOperationException("no item " + name);
+        }
+
+        public void Click(string name)
+        {
+            Get<Button>(name).PerformClick();
+            Pump(50);
+        }
+
+        /// <summary>Types into a field and leaves it, so its validation runs.</summary>
+        public void Type(string name, string text)
+        {
+            var box = Get<MaskedTextBox>(name);
+            box.Text = text;
+            box.ValidateText();
+            Pump(20);
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            do { Application.DoEvents(); System.Threading.Thread.Sleep(5); } while (DateTime.Now < end);
+        }
+
+        public static bool PumpUntil(Func<bool> done, int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        public void Dispose()
+        {
+            if (!Form.IsDisposed) Form.Close();
+            Pump(50);
+            Environment.CurrentDirectory = previous;
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RelayConfigurator.Tests
+{
+    public class StartTests
+    {
+        // Under Mono the program's Windows paths are plain file names in the working folder.
+        static long Written(FormDriver app, string name)
+        {
+            var files = Directory.GetFiles(app.Folder, "*" + name);
+            Assert.Single(files);
+            return new FileInfo(files[0]).Length;
+        }
+
+        [Fact]
+        public void First_start_shows_the_terms_and_writes_the_factory_files()
+        {
+            using (var app = new FormDriver(accepted: false))
+            {
+                var tabs = app.Get<TabControl>("tabControl1");
+                Assert.Equal("tabPage_termo", tabs.SelectedTab.Name);
+                Assert.Equal("To start, load configuration from relay or open a config. file", app.Get<TextBox>("textBox_mensagens").Text);
+                Assert.Equal(404, Written(app, "UCPT3_default.rco"));
+                Assert.Equal(23444, Written(app, "sample_UCPT3.rev"));
+                Assert.Equal(3909284, Written(app, "sample_UCPT3.rpc"));
+            }
+        }
+    }
+}
