@@ -7198,7 +7198,6 @@ namespace Microsoft.Samples.SerialTest {
             // 
             // comboBox_seleciona_com
             // 
-            this.comboBox_seleciona_com.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_seleciona_com.FormattingEnabled = true;
             this.comboBox_seleciona_com.Location = new System.Drawing.Point(108, 21);
             this.comboBox_seleciona_com.Name = "comboBox_seleciona_com";

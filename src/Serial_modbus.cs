@@ -569,6 +569,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     if (com != null && com.IsOpen)
                     {
+                        CloseThreads();
                         com.Close();
 						this.disposed=true;
                     }

@@ -34,6 +34,11 @@ where offset 3 is register 0's high byte):
 Point / event record (as gravar_arquivo_pc_void, eventos_estados, add_eventos_txt_void read it):
   0-5 time in ms since 1970, 48 bits little-endian; 6-11 PU1..3 (x256); 12-17 HS1..3 and
   18-21 RTD1..2 (signed, x64), all big-endian; 22-25 status bits; 26-29 zero.
+Memory contents are computed from the block / event number (no randomness): daily, weekly and
+  yearly load cycles, temperatures following the load, cooling-group and alarm bits switching at
+  the set limits. Profile points are 15 min apart from PROFILE_BASE, oldest at the first stored
+  block; --blocks N keeps N blocks (default: the full ring, turned over, which the program reads
+  as 16287 blocks). Events are 5 h apart, oldest first.
 Lock: while register 18 is on and the last key written to 179 differs from register 19, writes
   to the settings (0x10/0x06 at 0-177 and the tag) are answered as usual but not stored, and
   305 reads 0. The program reads 304-305 before writing and skips locked settings writes
@@ -58,7 +63,6 @@ FULL = 16287            # QUANTIDADE_BYTES_PC / 240 blocks
 PROFILE_BASE = 1600000000   # time of the oldest profile point (s since 1970)
 PROFILE_STEP = 900          # 15 min between points (setting 140)
 EVENTS = 768                # 128 reads x 6 records
-EVENT_OLDEST = 200          # slot of the oldest event: the ring has turned over
 EVENT_BASE = 1690000000
 TAG = b"TRAFO 01 - SUBESTACAO TESTE"
 
@@ -216,7 +220,7 @@ class Relay:
         return b"".join(record((t0 + j * PROFILE_STEP) * 1000) for j in range(8))
 
     def event(self, slot):
-        k = (slot - EVENT_OLDEST) % EVENTS                      # 0 = oldest
+        k = slot                    # oldest first: response_eventos charts them as read
         t = EVENT_BASE + k * 5 * 3600 + k * 37 % 600
         return record(t * 1000 + k * 123 % 1000, band=2 << (k % 7)) + bytes(2)
 
