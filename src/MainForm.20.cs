@@ -884,6 +884,28 @@ namespace Microsoft.Samples.SerialTest
             label436.Visible = true;
             maskedTextBox_reg090.Enabled = false;
             maskedTextBox_reg290.Enabled = false;
+
+            if (Type.GetType("Mono.Runtime") != null) raise_type_validation_on_mono(this);
+        }
+
+        // Mono's MaskedTextBox never raises TypeValidationCompleted: raise it when a box is
+        // validated (focus leaves it), as .NET does, so the fields' handlers run.
+        private void raise_type_validation_on_mono(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                MaskedTextBox box = control as MaskedTextBox;
+                if (box != null)
+                    box.Validating += (sender, e) =>
+                    {
+                        object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                        var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box, null);
+                        TypeValidationEventHandler handler = events[key] as TypeValidationEventHandler;
+                        if (handler != null && box.ValidatingType != null)
+                            handler(box, new TypeValidationEventArgs(box.ValidatingType, true, null, ""));
+                    };
+                raise_type_validation_on_mono(control);
+            }
         }
     }
 }

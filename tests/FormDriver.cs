@@ -44,15 +44,32 @@ namespace RelayConfigurator.Tests
         {
             foreach (var strip in Form.Controls.OfType<ToolStrip>())
             {
-                var found = strip.Items.Find(name, true);
-                if (found.Length > 0) return found[0];
+                var found = Find(strip.Items, name);
+                if (found != null) return found;
             }
             throw new InvalidOperationException("no item " + name);
         }
 
+        // Mono's ToolStripItemCollection.Find does not look into drop-down menus.
+        static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item;
+                var menu = item as ToolStripDropDownItem;
+                var found = menu == null ? null : Find(menu.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         public void Click(string name)
         {
-            Get<Button>(name).PerformClick();
+            var button = Get<Button>(name);
+            // Mono clicks only a button that can be selected: first show its pages, as a user does.
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage && c.Parent is TabControl) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            button.PerformClick();
             Pump(50);
         }
 
@@ -61,7 +78,9 @@ namespace RelayConfigurator.Tests
         {
             var box = Get<MaskedTextBox>(name);
             box.Text = text;
-            box.ValidateText();
+            // As when focus leaves the box (Mono has no ValidateText).
+            typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(box, new object[] { new System.ComponentModel.CancelEventArgs() });
             Pump(20);
         }
 
