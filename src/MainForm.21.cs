@@ -56,6 +56,8 @@ namespace Microsoft.Samples.SerialTest
                             textBox_mensagens.Text = "Serial COM or Address not answers";
                         blink_counter = 0;
                         textBox_mensagens.Visible = true;
+                        // The run is over: the next action starts afresh, not as a profile resume.
+                        tentativas_reconectar = 0;
                         checkBox_ciclico.CheckState = CheckState.Unchecked;
                         button_ler_perfil.Text = "";
                         button_ler_eventos.Text = "";
