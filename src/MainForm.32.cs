@@ -171,8 +171,9 @@ namespace Microsoft.Samples.SerialTest
             int senha;
 
             // Same conversion as maskedTextBox_reg179_TypeValidationCompleted: 0 to 9999, the
-            // fraction dropped.
-            temp_double = Convert.ToDouble(maskedTextBox_reg179.Text);
+            // fraction dropped. A field that holds no number ("****" while the lock is on, or the
+            // error text) sends 0, a wrong key, instead of throwing in every tick.
+            double.TryParse(maskedTextBox_reg179.Text, out temp_double);
             senha = (int)(temp_double - (temp_double % 1));
 
             adrh = (byte)(modbus.address / 256); //high 

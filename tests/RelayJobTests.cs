@@ -14,6 +14,7 @@ namespace RelayConfigurator.Tests
             app.Click("button_SearchCOM");
             app.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = RelayStub.Link;
             app.Type("maskedTextBox_tempo_retransmissao", "0.25");
+            app.Get<TabControl>("tabControl1").SelectedTab = app.Get<TabPage>("tabPage_medicao");
         }
 
         static void ReadOnce(FormDriver app)
@@ -255,6 +256,21 @@ namespace RelayConfigurator.Tests
                     Assert.Equal(right ? "" : LockMessage, Message(app));
                 }
                 ReadBack(app => AssertEdited(app, right));
+            }
+        }
+
+        [Fact]
+        public void Sending_the_hidden_key_as_read_leaves_the_relay_locked()
+        {
+            using (new RelayStub("--key 4321"))
+            using (var app = new FormDriver())
+            {
+                ChoosePort(app);
+                Run(app, "lerConfiguraçõesDoReléToolStripMenuItem");
+                Assert.Equal("****", Text(app, "maskedTextBox_reg179"));
+                app.Click("button_enviar_senha");
+                WaitIdle(app);
+                Assert.Equal(LockMessage, Message(app));
             }
         }
 
