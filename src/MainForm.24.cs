@@ -150,8 +150,8 @@ namespace Microsoft.Samples.SerialTest
             // big-endian 16-bit block numbers: the first block to read and the end block.
             first_block_read = modbus.receiveBuffer[5] * 0x100 + modbus.receiveBuffer[6];
             i = modbus.receiveBuffer[7] * 0x100 + modbus.receiveBuffer[8];
-            // A negative difference means the relay's ring of blocks has wrapped past its end;
-            // 16287 is then used as the ring size when adjusting indices.
+            // A negative difference means the relay's ring of blocks 0..16287 has wrapped past
+            // its end; it then holds 16287 blocks.
             qty_block_available = i - first_block_read;
 
 			if (radioButton_todos_pontos.Checked)
@@ -183,9 +183,10 @@ namespace Microsoft.Samples.SerialTest
                 if (qty_block_available < 0)
                 {
                     read_block = i - qty_block_request;
-                    // Wraps a negative start index back into the ring, e.g. end block 5 with 10
-                    // requested gives -5 + 16287 = 16282.
-                    if (read_block < 0) read_block = read_block + 16287;
+                    // Wraps a negative start index back into the ring of blocks 0..16287 that
+                    // response_perfil walks, e.g. end block 5 with 10 requested gives -5 + 16288
+                    // = 16283.
+                    if (read_block < 0) read_block = read_block + 16288;
                 }
 				else
 				{
