@@ -346,12 +346,14 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// The 30-byte profile records of this relay carry PU1..3, HS1..3, RTD1..2 and the binary
-        /// bytes 22..25 (MakeMaximum_PU_HS_RTD_154, FunctionDiagram): there is no cos fi channel
-        /// to swap for perfil_tipo 'C' or 'M', so the data and the chart are left as they are.
+        /// Puts the profile on the view perfil_tipo asks for: 'C' the cos fi profile, 'M' the
+        /// measurements (panelFunctionDiagram_Atualiza_Medidas reads no PU bytes for 'C'). The
+        /// 30-byte records of this relay carry no cos fi (PU1..3, HS1..3, RTD1..2 and the binary
+        /// bytes 22..25), so every view is the measurement profile and the data stay as they are.
         /// </summary>
         private void perfil_coseno_fi_troca()
         {
+            perfil_tipo = 'M'; //perfil das medidas
         }
 
         /// <summary>
