@@ -2,7 +2,7 @@
 # Stand-in for the relay device, for tests and tries of the program: a small Modbus RTU slave on a
 # pseudo-terminal. It is not the device's firmware; it only answers what the program's own code
 # asks for (src/MainForm.*.cs, src/Serial_modbus.cs), with made-up but consistent values.
-"""Usage: python3 stubs/relay/relay.py [--link /dev/ttyUSB0] [--address 1] [--blocks N] [--key K]
+"""Usage: python3 stubs/relay/relay.py [--link /dev/ttyUSB0] [--address 1] [--blocks N] [--end E] [--key K]
 
 Opens a pty (both ends raw), links its slave end at --link (where SerialPort.GetPortNames finds
 it; /dev/ttyUSB0 needs root) and prints "ready <link>" once it listens. The link is removed on
@@ -38,7 +38,8 @@ Memory contents are computed from the block / event number (no randomness): dail
   yearly load cycles, temperatures following the load, cooling-group and alarm bits switching at
   the set limits. Profile points are 15 min apart from PROFILE_BASE, oldest at the first stored
   block; --blocks N keeps N blocks (default: the full ring, turned over, which the program reads
-  as 16287 blocks). Events are 5 h apart, oldest first.
+  as 16287 blocks); --end E puts the end block at E (default 3000, or N when N is larger), so a
+  small E with the full ring has the newest blocks on both sides of the ring's wrap. Events are 5 h apart, oldest first.
 Lock: while register 18 is on and the last key written to 179 differs from register 19, writes
   to the settings (0x10/0x06 at 0-177 and the tag) are answered as usual but not stored, and
   305 reads 0. The program reads 304-305 before writing and skips locked settings writes
@@ -160,7 +161,7 @@ def record(t_ms, band=0):
 
 
 class Relay:
-    def __init__(self, address, blocks, key):
+    def __init__(self, address, blocks, key, end=3000):
         self.address = address
         self.regs = [0] * 400
         for first, fmt, values in SETTINGS:
@@ -179,7 +180,7 @@ class Relay:
         # Profile ring: 'blocks' stored blocks ending before block 'end'. A full ring has turned
         # over (first > end), which write_ptr_next_block reads as "all 16287 blocks".
         self.blocks = min(blocks, FULL)
-        end = 3000 if self.blocks >= FULL else max(self.blocks, 3000)
+        end = end if self.blocks >= FULL else max(self.blocks, end)
         first = (end - self.blocks) % RING
         self.regs[311:314] = [first, first, end]
 
@@ -293,10 +294,11 @@ def main():
     p.add_argument("--address", type=int, default=1, help="Modbus slave address (1)")
     p.add_argument("--blocks", type=int, default=FULL,
                    help="stored load-profile blocks (default %d, the full ring)" % FULL)
+    p.add_argument("--end", type=int, default=3000, help="end block of the profile ring (3000)")
     p.add_argument("--key", type=int, default=None,
                    help="start with the key lock on and this stored key (0..9999)")
     args = p.parse_args()
-    relay = Relay(args.address, args.blocks, args.key)
+    relay = Relay(args.address, args.blocks, args.key, args.end)
 
     master, slave = pty.openpty()
     tty.setraw(master)
