@@ -83,6 +83,27 @@ namespace RelayConfigurator.Tests
             return true;
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, long[] data, int count);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Makes the form the active window at a place off the screen's corner, as a user's click
+        /// on it would with a window manager (Xvfb has none, so Form.ActiveForm stays null): the
+        /// root window's _NET_ACTIVE_WINDOW names it, which is where Mono looks.
+        /// </summary>
+        public void Activate()
+        {
+            Form.Location = new System.Drawing.Point(40, 30);
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false),
+                (IntPtr)33 /* XA_WINDOW */, 32, 0, new[] { (long)Form.Handle }, 1);
+            XCloseDisplay(display);
+            Pump(100);
+        }
+
         public void Dispose()
         {
             if (!Form.IsDisposed) Form.Close();
