@@ -884,6 +884,36 @@ namespace Microsoft.Samples.SerialTest
             label436.Visible = true;
             maskedTextBox_reg090.Enabled = false;
             maskedTextBox_reg290.Enabled = false;
+
+            // Mono: MaskedTextBox never raises TypeValidationCompleted (ValidateText is not
+            // implemented), so it is raised here when a box is left, as .NET does.
+            if (Type.GetType("Mono.Runtime") != null)
+                foreach (Control root in new Control[] { this, tabPage_Passo_a_Passo })
+                    foreach (MaskedTextBox box in caixas_mascaradas(root))
+                        box.Validating += mono_TypeValidationCompleted;
+        }
+
+        private static IEnumerable<MaskedTextBox> caixas_mascaradas(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is MaskedTextBox)
+                    yield return (MaskedTextBox)child;
+                foreach (MaskedTextBox box in caixas_mascaradas(child))
+                    yield return box;
+            }
+        }
+
+        private void mono_TypeValidationCompleted(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            MaskedTextBox box = (MaskedTextBox)sender;
+            if (box.ValidatingType == null)
+                return;
+            object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            System.ComponentModel.EventHandlerList events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box, null);
+            TypeValidationEventHandler handler = events[key] as TypeValidationEventHandler;
+            if (handler != null)
+                handler(box, new TypeValidationEventArgs(box.ValidatingType, true, null, ""));
         }
     }
 }

@@ -433,7 +433,7 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_reg266.Enabled = true;
             maskedTextBox_reg266.Visible = true;
             label412.Visible = true;
-            // reg067,reg267,reg068,reg268 / reg069,reg269
+            // reg067,reg267,reg068,reg268 / reg068,reg268
             if (comboBox_reg017.SelectedIndex == 2 && radioButton_reg153_Enb1_sim.Checked)
             {
                 maskedTextBox_reg067.Enabled = true;
@@ -454,17 +454,16 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
-                // This hides only 069/269. The fields 067 and 068 are left in whatever state they
-                // were in before.
-                maskedTextBox_reg069.Enabled = false;
-                maskedTextBox_reg069.Visible = false;
-                label214.Visible = false;
+                // Without CoolEnb1 the cooling mode 1 value (068/268) is hidden.
+                maskedTextBox_reg068.Enabled = false;
+                maskedTextBox_reg068.Visible = false;
+                label228.Visible = false;
 
-                maskedTextBox_reg269.Enabled = false;
-                maskedTextBox_reg269.Visible = false;
-                label406.Visible = false;
+                maskedTextBox_reg268.Enabled = false;
+                maskedTextBox_reg268.Visible = false;
+                label408.Visible = false;
             }
-            // reg067,reg267,reg069,reg269 / reg068,reg268
+            // reg067,reg267,reg069,reg269 / reg069,reg269
             if (comboBox_reg017.SelectedIndex == 2 && radioButton_reg154_Enb2_sim.Checked)
             {
                 maskedTextBox_reg067.Enabled = true;
@@ -485,15 +484,14 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
-                // This hides only 068/268. If Enb1 is on and Enb2 is off, 068 was shown just above
-                // and is hidden here.
-                maskedTextBox_reg068.Enabled = false;
-                maskedTextBox_reg068.Visible = false;
-                label228.Visible = false;
+                // Without CoolEnb2 the cooling mode 2 value (069/269) is hidden.
+                maskedTextBox_reg069.Enabled = false;
+                maskedTextBox_reg069.Visible = false;
+                label214.Visible = false;
 
-                maskedTextBox_reg268.Enabled = false;
-                maskedTextBox_reg268.Visible = false;
-                label408.Visible = false;
+                maskedTextBox_reg269.Enabled = false;
+                maskedTextBox_reg269.Visible = false;
+                label406.Visible = false;
             }
             // reg067 a reg069, reg267 a reg269
             if (comboBox_reg017.SelectedIndex != 2)
@@ -809,7 +807,7 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_reg287.Enabled = true;
             maskedTextBox_reg287.Visible = true;
             label442.Visible = true;
-            //reg088, reg288, reg089, reg289 / reg090, reg290
+            //reg088, reg288, reg089, reg289 / reg089, reg289
             if (comboBox_reg017.SelectedIndex == 2 && radioButton_reg153_Enb1_sim.Checked)
             {
                 maskedTextBox_reg088.Enabled = true;
@@ -830,16 +828,16 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
-                // This hides only 090/290. The next block can show them again when Enb2 is set.
-                maskedTextBox_reg090.Enabled = false;
-                maskedTextBox_reg090.Visible = false;
-                label264.Visible = false;
+                // Without CoolEnb1 the cooling mode 1 value (089/289) is hidden.
+                maskedTextBox_reg089.Enabled = false;
+                maskedTextBox_reg089.Visible = false;
+                label269.Visible = false;
 
-                maskedTextBox_reg290.Enabled = false;
-                maskedTextBox_reg290.Visible = false;
-                label436.Visible = false;
+                maskedTextBox_reg289.Enabled = false;
+                maskedTextBox_reg289.Visible = false;
+                label438.Visible = false;
             }
-            //reg088, reg288, reg090, reg290 / reg089, reg289
+            //reg088, reg288, reg090, reg290 / reg090, reg290
             if (comboBox_reg017.SelectedIndex == 2 && radioButton_reg154_Enb2_sim.Checked)
             {
                 maskedTextBox_reg088.Enabled = true;
@@ -860,14 +858,14 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
-                // This hides only 089/289, including when they were shown just above.
-                maskedTextBox_reg089.Enabled = false;
-                maskedTextBox_reg089.Visible = false;
-                label269.Visible = false;
+                // Without CoolEnb2 the cooling mode 2 value (090/290) is hidden.
+                maskedTextBox_reg090.Enabled = false;
+                maskedTextBox_reg090.Visible = false;
+                label264.Visible = false;
 
-                maskedTextBox_reg289.Enabled = false;
-                maskedTextBox_reg289.Visible = false;
-                label438.Visible = false;
+                maskedTextBox_reg290.Enabled = false;
+                maskedTextBox_reg290.Visible = false;
+                label436.Visible = false;
             }
             //reg088, reg288, reg089, reg289, reg090,reg290
             if (comboBox_reg017.SelectedIndex != 2)

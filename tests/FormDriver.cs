@@ -19,11 +19,14 @@ namespace RelayConfigurator.Tests
         public readonly MainForm Form;
         public readonly string Folder;
         readonly string previous;
+        readonly bool ownFolder;
 
-        public FormDriver(bool accepted = true)
+        /// <param name="folder">an earlier start's working folder, for a second start there</param>
+        public FormDriver(bool accepted = true, string folder = null)
         {
             previous = Environment.CurrentDirectory;
-            Folder = Path.Combine(Path.GetTempPath(), "relaycfg-" + Guid.NewGuid().ToString("N"));
+            ownFolder = folder == null;
+            Folder = folder ?? Path.Combine(Path.GetTempPath(), "relaycfg-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Environment.CurrentDirectory = Folder;
             Form = new MainForm();
@@ -44,10 +47,23 @@ namespace RelayConfigurator.Tests
         {
             foreach (var strip in Form.Controls.OfType<ToolStrip>())
             {
-                var found = strip.Items.Find(name, true);
-                if (found.Length > 0) return found[0];
+                var found = Find(strip.Items, name);
+                if (found != null) return found;
             }
             throw new InvalidOperationException("no item " + name);
+        }
+
+        // Mono's ToolStripItemCollection.Find does not look into menu drop-downs.
+        static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item;
+                var menu = item as ToolStripDropDownItem;
+                var inner = menu == null ? null : Find(menu.DropDownItems, name);
+                if (inner != null) return inner;
+            }
+            return null;
         }
 
         public void Click(string name)
@@ -60,9 +76,62 @@ namespace RelayConfigurator.Tests
         public void Type(string name, string text)
         {
             var box = Get<MaskedTextBox>(name);
+            Reveal(box);
+            box.Focus();
             box.Text = text;
-            box.ValidateText();
+            Form.SelectNextControl(box, true, true, true, true);
             Pump(20);
+        }
+
+        /// <summary>Selects the tab pages that hold a control, as a user opens them to reach it.</summary>
+        public void Reveal(Control control)
+        {
+            for (var child = control; child.Parent != null; child = child.Parent)
+                if (child is TabPage && child.Parent is TabControl)
+                    ((TabControl)child.Parent).SelectedTab = (TabPage)child;
+            Pump(20);
+        }
+
+        /// <summary>Presses a key in a control (its KeyPress, as the keyboard raises it).</summary>
+        public void Press(string name, char key)
+        {
+            var control = Get<Control>(name);
+            control.Focus();
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyPressEventArgs(key) });
+            Pump(20);
+        }
+
+        /// <summary>
+        /// Runs an action that shows an Open or Save file dialog and answers it with a path, as a
+        /// user types a file name and presses Open or Save (Mono's dialog is a DialogForm).
+        /// </summary>
+        public void FileDialog(string path, Action show)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog == null) return;
+                timer.Stop();
+                var all = Descendants(dialog).ToList();
+                var label = all.OfType<Label>().First(l => l.Text.Replace("&", "") == "File name:");
+                all.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
+            };
+            timer.Start();
+            try { show(); }
+            finally { timer.Dispose(); }
+            Pump(50);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (var inner in Descendants(child)) yield return inner;
+            }
         }
 
         public static void Pump(int milliseconds)
@@ -88,7 +157,8 @@ namespace RelayConfigurator.Tests
             if (!Form.IsDisposed) Form.Close();
             Pump(50);
             Environment.CurrentDirectory = previous;
-            try { Directory.Delete(Folder, true); } catch (IOException) { }
+            if (ownFolder)
+                try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
     }
 }
