@@ -720,7 +720,7 @@ namespace Microsoft.Samples.SerialTest
         { 
             indice_do_atributo = 505;  
             if(this.maskedTextBox_reg101.Text == "oFF") 
-                this.maskedTextBox_reg101.Text = "149,5"; 
+                this.maskedTextBox_reg101.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it 
             // The box is read again after the default may have been written, so the value sent is
             // whatever the box holds now. That is either the restored default or a number left
             // from before the off step.
@@ -753,7 +753,7 @@ namespace Microsoft.Samples.SerialTest
             if(this.maskedTextBox_reg101.Text != "oFF") 
             { 
                 // Switching off always sends the fixed 150. It is not divided and not checked
-                // against the limits at [505] and [506]. Switching on restores "149,5" instead, so
+                // against the limits at [505] and [506]. Switching on restores 149.5 instead, so
                 // the two values differ by 0.5.
                 temp_double = 150; 
                 normaliza_programacao_reg(); 
@@ -821,7 +821,7 @@ namespace Microsoft.Samples.SerialTest
         { 
             indice_do_atributo = 510;  
             if(this.maskedTextBox_reg102.Text == "oFF") 
-                this.maskedTextBox_reg102.Text = "149,5"; 
+                this.maskedTextBox_reg102.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it 
             if(this.maskedTextBox_reg102.Text != "oFF") 
             { 
                 temp_double = Convert.ToDouble(this.maskedTextBox_reg102.Text); 
@@ -904,7 +904,7 @@ namespace Microsoft.Samples.SerialTest
         { 
             indice_do_atributo = 515;  
             if(this.maskedTextBox_reg103.Text == "oFF") 
-                this.maskedTextBox_reg103.Text = "149,5"; 
+                this.maskedTextBox_reg103.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it 
             if(this.maskedTextBox_reg103.Text != "oFF") 
             { 
                 temp_double = Convert.ToDouble(this.maskedTextBox_reg103.Text); 
@@ -987,7 +987,7 @@ namespace Microsoft.Samples.SerialTest
         { 
             indice_do_atributo = 520;  
             if(this.maskedTextBox_reg104.Text == "oFF") 
-                this.maskedTextBox_reg104.Text = "149,5"; 
+                this.maskedTextBox_reg104.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it 
             if(this.maskedTextBox_reg104.Text != "oFF") 
             { 
                 temp_double = Convert.ToDouble(this.maskedTextBox_reg104.Text); 
@@ -1070,7 +1070,7 @@ namespace Microsoft.Samples.SerialTest
         { 
             indice_do_atributo = 525;  
             if(this.maskedTextBox_reg105.Text == "oFF") 
-                this.maskedTextBox_reg105.Text = "149,5"; 
+                this.maskedTextBox_reg105.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it 
             if(this.maskedTextBox_reg105.Text != "oFF") 
             { 
                 temp_double = Convert.ToDouble(this.maskedTextBox_reg105.Text); 

@@ -84,7 +84,7 @@ namespace Microsoft.Samples.SerialTest
                 // Switching on from oFF puts a number back in the box, so the parse below has
                 // something to read. Example: oFF becomes 149,5, and 149.5 is stored.
                 if (maskedTextBox_reg106.Text == "oFF")
-	                maskedTextBox_reg106.Text = "149,5";
+	                maskedTextBox_reg106.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it
 	            if (maskedTextBox_reg106.Text != "oFF")
 	            {
 	                // The value goes straight to normaliza_programacao_reg. The range check and
@@ -177,7 +177,7 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = 535;
                 // Same 149,5 default as reg106.
                 if (maskedTextBox_reg107.Text == "oFF")
-                    maskedTextBox_reg107.Text = "149,5";
+                    maskedTextBox_reg107.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg107.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg107.Text);
@@ -265,7 +265,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 indice_do_atributo = 540;
                 if (maskedTextBox_reg108.Text == "oFF")
-                    maskedTextBox_reg108.Text = "149,5";
+                    maskedTextBox_reg108.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg108.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg108.Text);
@@ -351,7 +351,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 indice_do_atributo = 545;
                 if (maskedTextBox_reg109.Text == "oFF")
-                    maskedTextBox_reg109.Text = "149,5";
+                    maskedTextBox_reg109.Text = 149.5.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg109.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg109.Text);
@@ -471,7 +471,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 indice_do_atributo = 555;
                 if (maskedTextBox_reg111.Text == "oFF")
-                    maskedTextBox_reg111.Text = "164,8";
+                    maskedTextBox_reg111.Text = 164.8.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg111.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg111.Text);
@@ -612,7 +612,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 indice_do_atributo = 565;
                 if (maskedTextBox_reg113.Text == "oFF")
-                    maskedTextBox_reg113.Text = "164,8";
+                    maskedTextBox_reg113.Text = 164.8.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg113.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg113.Text);
@@ -748,7 +748,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 indice_do_atributo = 575;
                 if (maskedTextBox_reg115.Text == "oFF")
-                    maskedTextBox_reg115.Text = "164,8";
+                    maskedTextBox_reg115.Text = 164.8.ToString(); // in the current culture, as Convert.ToDouble reads it
                 if (maskedTextBox_reg115.Text != "oFF")
                 {
                     temp_double = Convert.ToDouble(maskedTextBox_reg115.Text);

@@ -7422,16 +7422,17 @@ namespace Microsoft.Samples.SerialTest {
             this.comboBox_reg134.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_reg134.FormattingEnabled = true;
             this.comboBox_reg134.Items.AddRange(new object[] {
-            "4800",
-            "9600",
-            "14400",
-            "19200",
-            "28800",
-            "38400",
-            "57600",
-            "115200",
-            "128000",
-            "230400"});
+            "0.60 kbps",
+            "1.20 kbps",
+            "2.40 kbps",
+            "4.80 kbps",
+            "9.60 kbps",
+            "14.4 kbps",
+            "19.2 kbps",
+            "28.8 kbps",
+            "38.4 kbps",
+            "57.6 kbps",
+            "115 kbps"});
             this.comboBox_reg134.Location = new System.Drawing.Point(114, 20);
             this.comboBox_reg134.Name = "comboBox_reg134";
             this.comboBox_reg134.Size = new System.Drawing.Size(140, 21);
@@ -7569,16 +7570,17 @@ namespace Microsoft.Samples.SerialTest {
             this.comboBox_reg130.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_reg130.FormattingEnabled = true;
             this.comboBox_reg130.Items.AddRange(new object[] {
-            "4800",
-            "9600",
-            "14400",
-            "19200",
-            "28800",
-            "38400",
-            "57600",
-            "115200",
-            "128000",
-            "230400"});
+            "0.60 kbps",
+            "1.20 kbps",
+            "2.40 kbps",
+            "4.80 kbps",
+            "9.60 kbps",
+            "14.4 kbps",
+            "19.2 kbps",
+            "28.8 kbps",
+            "38.4 kbps",
+            "57.6 kbps",
+            "115 kbps"});
             this.comboBox_reg130.Location = new System.Drawing.Point(234, 73);
             this.comboBox_reg130.Name = "comboBox_reg130";
             this.comboBox_reg130.Size = new System.Drawing.Size(140, 21);
@@ -11400,16 +11402,17 @@ namespace Microsoft.Samples.SerialTest {
             this.comboBox_reg330.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_reg330.FormattingEnabled = true;
             this.comboBox_reg330.Items.AddRange(new object[] {
-            "4800",
-            "9600",
-            "14400",
-            "19200",
-            "28800",
-            "38400",
-            "57600",
-            "115200",
-            "128000",
-            "230400"});
+            "0.60 kbps",
+            "1.20 kbps",
+            "2.40 kbps",
+            "4.80 kbps",
+            "9.60 kbps",
+            "14.4 kbps",
+            "19.2 kbps",
+            "28.8 kbps",
+            "38.4 kbps",
+            "57.6 kbps",
+            "115 kbps"});
             this.comboBox_reg330.Location = new System.Drawing.Point(234, 65);
             this.comboBox_reg330.Name = "comboBox_reg330";
             this.comboBox_reg330.Size = new System.Drawing.Size(140, 21);
