@@ -885,27 +885,35 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_reg090.Enabled = false;
             maskedTextBox_reg290.Enabled = false;
 
-            if (Type.GetType("Mono.Runtime") != null) raise_type_validation_on_mono(this);
+            // Mono: MaskedTextBox never raises TypeValidationCompleted (ValidateText is not
+            // implemented), so it is raised here when a box is left, as .NET does.
+            if (Type.GetType("Mono.Runtime") != null)
+                foreach (Control root in new Control[] { this, tabPage_Passo_a_Passo })
+                    foreach (MaskedTextBox box in caixas_mascaradas(root))
+                        box.Validating += mono_TypeValidationCompleted;
         }
 
-        // Mono's MaskedTextBox never raises TypeValidationCompleted: raise it when a box is
-        // validated (focus leaves it), as .NET does, so the fields' handlers run.
-        private void raise_type_validation_on_mono(Control parent)
+        private static IEnumerable<MaskedTextBox> caixas_mascaradas(Control parent)
         {
-            foreach (Control control in parent.Controls)
+            foreach (Control child in parent.Controls)
             {
-                MaskedTextBox box = control as MaskedTextBox;
-                if (box != null)
-                    box.Validating += (sender, e) =>
-                    {
-                        object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-                        var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box, null);
-                        TypeValidationEventHandler handler = events[key] as TypeValidationEventHandler;
-                        if (handler != null && box.ValidatingType != null)
-                            handler(box, new TypeValidationEventArgs(box.ValidatingType, true, null, ""));
-                    };
-                raise_type_validation_on_mono(control);
+                if (child is MaskedTextBox)
+                    yield return (MaskedTextBox)child;
+                foreach (MaskedTextBox box in caixas_mascaradas(child))
+                    yield return box;
             }
+        }
+
+        private void mono_TypeValidationCompleted(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            MaskedTextBox box = (MaskedTextBox)sender;
+            if (box.ValidatingType == null)
+                return;
+            object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            System.ComponentModel.EventHandlerList events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box, null);
+            TypeValidationEventHandler handler = events[key] as TypeValidationEventHandler;
+            if (handler != null)
+                handler(box, new TypeValidationEventArgs(box.ValidatingType, true, null, ""));
         }
     }
 }
