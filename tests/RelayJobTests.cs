@@ -128,7 +128,7 @@ namespace RelayConfigurator.Tests
                 Assert.Equal("55", Text(app, "maskedTextBox_reg092"));
                 Assert.Equal("15", Text(app, "maskedTextBox_reg122"));
                 // Communication page
-                Assert.Equal("28800", Text(app, "comboBox_reg130"));
+                Assert.Equal("9.60 kbps", Text(app, "comboBox_reg130"));
                 Assert.Equal("10", Text(app, "maskedTextBox_reg133"));
             }
         }
