@@ -15,36 +15,9 @@ namespace RelayConfigurator.Tests
     /// </summary>
     public class MemoryJobTests
     {
-        /// <summary>Answers the next Open/Save dialog with this file name (Mono's DialogForm).</summary>
-        internal static void AnswerFileDialog(string path)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (dialog == null) return;
-                timer.Stop();
-                var all = Descendants(dialog).ToList();
-                var label = all.OfType<Label>().First(l => l.Text == "File name:");
-                all.OfType<ComboBox>().First(c => Math.Abs(c.Top - label.Top) < 10 && c.Left > label.Left).Text = path;
-                all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (var d in Descendants(child)) yield return d;
-            }
-        }
-
         static void UseFile(FormDriver app, string button, string path)
         {
-            AnswerFileDialog(path);
-            app.Click(button);
+            app.FileDialog(path, () => app.Click(button));
             FormDriver.Pump(200);
         }
 
