@@ -419,6 +419,30 @@ namespace Microsoft.Samples.SerialTest
             
         }
 
+        /// <summary>
+        /// Shows the load profile held in memory again: its binaries when Binary is chosen, else
+        /// the compressed overview that the end of a profile read draws. The overview is built
+        /// again in work_buffer, which the events chart overwrites and the cursor readouts read.
+        /// </summary>
+        private void button6_Click(object sender, EventArgs e)
+        {
+            if (radioButton_binaria_perfil.Checked)
+            {
+                radioButton_binaria_perfil_CheckedChanged(sender, e);
+                return;
+            }
+            fixou_cursor_2 = false;
+            fixou_cursor_1 = false;
+            FatorDeCompressaoPerfil = 154;
+            perfil_tipo = 'M';
+            perfil_coseno_fi_troca();
+            MakeMaximum_PU_HS_RTD_154();
+            ler_maior_PU_HS_RTD_janela_work_buffer();
+            buffer_offset = 0;
+            grafico_pc(work_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+            panelFunctionDiagram.Cursor = Cursors.SizeWE;
+        }
+
         private void button_ler_eventos_Click(object sender, EventArgs e)
         {
 			ler_rele = true;

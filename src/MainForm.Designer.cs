@@ -3486,6 +3486,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button15.TabIndex = 6;
             this.button15.Text = "Write";
             this.button15.UseVisualStyleBackColor = true;
+            this.button15.Click += new System.EventHandler(this.button5_Click);
             // 
             // groupBox9
             // 
@@ -11776,7 +11777,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y31.Location = new System.Drawing.Point(20, 3);
             this.label_y31.Name = "label_y31";
-            this.label_y31.Size = new System.Drawing.Size(150, 11);
+            this.label_y31.Size = new System.Drawing.Size(150, 12);
             this.label_y31.TabIndex = 0;
             this.label_y31.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y31.Text = "";
@@ -11795,7 +11796,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y30.Location = new System.Drawing.Point(20, 16);
             this.label_y30.Name = "label_y30";
-            this.label_y30.Size = new System.Drawing.Size(150, 11);
+            this.label_y30.Size = new System.Drawing.Size(150, 12);
             this.label_y30.TabIndex = 2;
             this.label_y30.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y30.Text = "";
@@ -11814,7 +11815,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y29.Location = new System.Drawing.Point(20, 28);
             this.label_y29.Name = "label_y29";
-            this.label_y29.Size = new System.Drawing.Size(150, 11);
+            this.label_y29.Size = new System.Drawing.Size(150, 12);
             this.label_y29.TabIndex = 4;
             this.label_y29.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y29.Text = "";
@@ -11833,7 +11834,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y28.Location = new System.Drawing.Point(20, 39);
             this.label_y28.Name = "label_y28";
-            this.label_y28.Size = new System.Drawing.Size(150, 11);
+            this.label_y28.Size = new System.Drawing.Size(150, 12);
             this.label_y28.TabIndex = 6;
             this.label_y28.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y28.Text = "";
@@ -11852,7 +11853,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y27.Location = new System.Drawing.Point(20, 51);
             this.label_y27.Name = "label_y27";
-            this.label_y27.Size = new System.Drawing.Size(150, 11);
+            this.label_y27.Size = new System.Drawing.Size(150, 12);
             this.label_y27.TabIndex = 8;
             this.label_y27.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y27.Text = "";
@@ -11871,7 +11872,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y26.Location = new System.Drawing.Point(20, 63);
             this.label_y26.Name = "label_y26";
-            this.label_y26.Size = new System.Drawing.Size(150, 11);
+            this.label_y26.Size = new System.Drawing.Size(150, 12);
             this.label_y26.TabIndex = 10;
             this.label_y26.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y26.Text = "";
@@ -11890,7 +11891,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y25.Location = new System.Drawing.Point(20, 75);
             this.label_y25.Name = "label_y25";
-            this.label_y25.Size = new System.Drawing.Size(150, 11);
+            this.label_y25.Size = new System.Drawing.Size(150, 12);
             this.label_y25.TabIndex = 12;
             this.label_y25.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y25.Text = "";
@@ -11909,7 +11910,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y24.Location = new System.Drawing.Point(20, 87);
             this.label_y24.Name = "label_y24";
-            this.label_y24.Size = new System.Drawing.Size(150, 11);
+            this.label_y24.Size = new System.Drawing.Size(150, 12);
             this.label_y24.TabIndex = 14;
             this.label_y24.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y24.Text = "";
@@ -11928,7 +11929,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y23.Location = new System.Drawing.Point(20, 99);
             this.label_y23.Name = "label_y23";
-            this.label_y23.Size = new System.Drawing.Size(150, 11);
+            this.label_y23.Size = new System.Drawing.Size(150, 12);
             this.label_y23.TabIndex = 16;
             this.label_y23.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y23.Text = "";
@@ -11947,7 +11948,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y22.Location = new System.Drawing.Point(20, 111);
             this.label_y22.Name = "label_y22";
-            this.label_y22.Size = new System.Drawing.Size(150, 11);
+            this.label_y22.Size = new System.Drawing.Size(150, 12);
             this.label_y22.TabIndex = 18;
             this.label_y22.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y22.Text = "";
@@ -11966,7 +11967,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y21.Location = new System.Drawing.Point(20, 123);
             this.label_y21.Name = "label_y21";
-            this.label_y21.Size = new System.Drawing.Size(150, 11);
+            this.label_y21.Size = new System.Drawing.Size(150, 12);
             this.label_y21.TabIndex = 20;
             this.label_y21.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y21.Text = "";
@@ -11985,7 +11986,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y20.Location = new System.Drawing.Point(20, 135);
             this.label_y20.Name = "label_y20";
-            this.label_y20.Size = new System.Drawing.Size(150, 11);
+            this.label_y20.Size = new System.Drawing.Size(150, 12);
             this.label_y20.TabIndex = 22;
             this.label_y20.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y20.Text = "";
@@ -12004,7 +12005,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y19.Location = new System.Drawing.Point(20, 147);
             this.label_y19.Name = "label_y19";
-            this.label_y19.Size = new System.Drawing.Size(150, 11);
+            this.label_y19.Size = new System.Drawing.Size(150, 12);
             this.label_y19.TabIndex = 24;
             this.label_y19.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y19.Text = "";
@@ -12023,7 +12024,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y18.Location = new System.Drawing.Point(20, 159);
             this.label_y18.Name = "label_y18";
-            this.label_y18.Size = new System.Drawing.Size(150, 11);
+            this.label_y18.Size = new System.Drawing.Size(150, 12);
             this.label_y18.TabIndex = 26;
             this.label_y18.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y18.Text = "";
@@ -12042,7 +12043,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y17.Location = new System.Drawing.Point(20, 170);
             this.label_y17.Name = "label_y17";
-            this.label_y17.Size = new System.Drawing.Size(150, 11);
+            this.label_y17.Size = new System.Drawing.Size(150, 12);
             this.label_y17.TabIndex = 28;
             this.label_y17.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y17.Text = "";
@@ -12061,7 +12062,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y16.Location = new System.Drawing.Point(20, 183);
             this.label_y16.Name = "label_y16";
-            this.label_y16.Size = new System.Drawing.Size(150, 11);
+            this.label_y16.Size = new System.Drawing.Size(150, 12);
             this.label_y16.TabIndex = 30;
             this.label_y16.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y16.Text = "";
@@ -12080,7 +12081,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y15.Location = new System.Drawing.Point(20, 195);
             this.label_y15.Name = "label_y15";
-            this.label_y15.Size = new System.Drawing.Size(150, 11);
+            this.label_y15.Size = new System.Drawing.Size(150, 12);
             this.label_y15.TabIndex = 32;
             this.label_y15.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y15.Text = "";
@@ -12099,7 +12100,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y14.Location = new System.Drawing.Point(20, 206);
             this.label_y14.Name = "label_y14";
-            this.label_y14.Size = new System.Drawing.Size(150, 11);
+            this.label_y14.Size = new System.Drawing.Size(150, 12);
             this.label_y14.TabIndex = 34;
             this.label_y14.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y14.Text = "";
@@ -12118,7 +12119,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y13.Location = new System.Drawing.Point(20, 218);
             this.label_y13.Name = "label_y13";
-            this.label_y13.Size = new System.Drawing.Size(150, 11);
+            this.label_y13.Size = new System.Drawing.Size(150, 12);
             this.label_y13.TabIndex = 36;
             this.label_y13.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y13.Text = "";
@@ -12137,7 +12138,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y12.Location = new System.Drawing.Point(20, 230);
             this.label_y12.Name = "label_y12";
-            this.label_y12.Size = new System.Drawing.Size(150, 11);
+            this.label_y12.Size = new System.Drawing.Size(150, 12);
             this.label_y12.TabIndex = 38;
             this.label_y12.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y12.Text = "";
@@ -12156,7 +12157,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y11.Location = new System.Drawing.Point(20, 242);
             this.label_y11.Name = "label_y11";
-            this.label_y11.Size = new System.Drawing.Size(150, 11);
+            this.label_y11.Size = new System.Drawing.Size(150, 12);
             this.label_y11.TabIndex = 40;
             this.label_y11.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y11.Text = "";
@@ -12175,7 +12176,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y10.Location = new System.Drawing.Point(20, 254);
             this.label_y10.Name = "label_y10";
-            this.label_y10.Size = new System.Drawing.Size(150, 11);
+            this.label_y10.Size = new System.Drawing.Size(150, 12);
             this.label_y10.TabIndex = 42;
             this.label_y10.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y10.Text = "";
@@ -12194,7 +12195,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y9.Location = new System.Drawing.Point(20, 266);
             this.label_y9.Name = "label_y9";
-            this.label_y9.Size = new System.Drawing.Size(150, 11);
+            this.label_y9.Size = new System.Drawing.Size(150, 12);
             this.label_y9.TabIndex = 44;
             this.label_y9.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y9.Text = "";
@@ -12213,7 +12214,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y8.Location = new System.Drawing.Point(20, 277);
             this.label_y8.Name = "label_y8";
-            this.label_y8.Size = new System.Drawing.Size(150, 11);
+            this.label_y8.Size = new System.Drawing.Size(150, 12);
             this.label_y8.TabIndex = 46;
             this.label_y8.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y8.Text = "";
@@ -12232,7 +12233,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y7.Location = new System.Drawing.Point(20, 289);
             this.label_y7.Name = "label_y7";
-            this.label_y7.Size = new System.Drawing.Size(150, 11);
+            this.label_y7.Size = new System.Drawing.Size(150, 12);
             this.label_y7.TabIndex = 48;
             this.label_y7.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y7.Text = "";
@@ -12251,7 +12252,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y6.Location = new System.Drawing.Point(20, 301);
             this.label_y6.Name = "label_y6";
-            this.label_y6.Size = new System.Drawing.Size(150, 11);
+            this.label_y6.Size = new System.Drawing.Size(150, 12);
             this.label_y6.TabIndex = 50;
             this.label_y6.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y6.Text = "";
@@ -12270,7 +12271,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y5.Location = new System.Drawing.Point(20, 313);
             this.label_y5.Name = "label_y5";
-            this.label_y5.Size = new System.Drawing.Size(150, 11);
+            this.label_y5.Size = new System.Drawing.Size(150, 12);
             this.label_y5.TabIndex = 52;
             this.label_y5.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y5.Text = "";
@@ -12289,7 +12290,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y4.Location = new System.Drawing.Point(20, 325);
             this.label_y4.Name = "label_y4";
-            this.label_y4.Size = new System.Drawing.Size(150, 11);
+            this.label_y4.Size = new System.Drawing.Size(150, 12);
             this.label_y4.TabIndex = 54;
             this.label_y4.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y4.Text = "";
@@ -12308,7 +12309,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y3.Location = new System.Drawing.Point(20, 337);
             this.label_y3.Name = "label_y3";
-            this.label_y3.Size = new System.Drawing.Size(150, 11);
+            this.label_y3.Size = new System.Drawing.Size(150, 12);
             this.label_y3.TabIndex = 56;
             this.label_y3.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y3.Text = "";
@@ -12327,7 +12328,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y2.Location = new System.Drawing.Point(20, 349);
             this.label_y2.Name = "label_y2";
-            this.label_y2.Size = new System.Drawing.Size(150, 11);
+            this.label_y2.Size = new System.Drawing.Size(150, 12);
             this.label_y2.TabIndex = 58;
             this.label_y2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y2.Text = "";
@@ -12346,7 +12347,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_y1.Location = new System.Drawing.Point(20, 361);
             this.label_y1.Name = "label_y1";
-            this.label_y1.Size = new System.Drawing.Size(150, 11);
+            this.label_y1.Size = new System.Drawing.Size(150, 12);
             this.label_y1.TabIndex = 60;
             this.label_y1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
             this.label_y1.Text = "";
@@ -12365,7 +12366,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico1.Location = new System.Drawing.Point(10, 342);
             this.label_grafico1.Name = "label_grafico1";
-            this.label_grafico1.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico1.Size = new System.Drawing.Size(100, 15);
             this.label_grafico1.TabIndex = 6;
             this.label_grafico1.Text = "I1 [pu]";
             // 
@@ -12373,7 +12374,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico2.Location = new System.Drawing.Point(118, 342);
             this.label_grafico2.Name = "label_grafico2";
-            this.label_grafico2.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico2.Size = new System.Drawing.Size(100, 15);
             this.label_grafico2.TabIndex = 7;
             this.label_grafico2.Text = "I2 [pu]";
             // 
@@ -12381,7 +12382,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico3.Location = new System.Drawing.Point(226, 342);
             this.label_grafico3.Name = "label_grafico3";
-            this.label_grafico3.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico3.Size = new System.Drawing.Size(100, 15);
             this.label_grafico3.TabIndex = 8;
             this.label_grafico3.Text = "I3 [pu]";
             // 
@@ -12389,7 +12390,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico4.Location = new System.Drawing.Point(334, 342);
             this.label_grafico4.Name = "label_grafico4";
-            this.label_grafico4.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico4.Size = new System.Drawing.Size(100, 15);
             this.label_grafico4.TabIndex = 9;
             this.label_grafico4.Text = "HS W1";
             // 
@@ -12397,7 +12398,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico5.Location = new System.Drawing.Point(442, 342);
             this.label_grafico5.Name = "label_grafico5";
-            this.label_grafico5.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico5.Size = new System.Drawing.Size(100, 15);
             this.label_grafico5.TabIndex = 10;
             this.label_grafico5.Text = "HS W2";
             // 
@@ -12405,7 +12406,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico6.Location = new System.Drawing.Point(550, 342);
             this.label_grafico6.Name = "label_grafico6";
-            this.label_grafico6.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico6.Size = new System.Drawing.Size(100, 15);
             this.label_grafico6.TabIndex = 11;
             this.label_grafico6.Text = "HS W3";
             // 
@@ -12413,7 +12414,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico7.Location = new System.Drawing.Point(658, 342);
             this.label_grafico7.Name = "label_grafico7";
-            this.label_grafico7.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico7.Size = new System.Drawing.Size(100, 15);
             this.label_grafico7.TabIndex = 12;
             this.label_grafico7.Text = "RTD1";
             // 
@@ -12421,7 +12422,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             this.label_grafico8.Location = new System.Drawing.Point(766, 342);
             this.label_grafico8.Name = "label_grafico8";
-            this.label_grafico8.Size = new System.Drawing.Size(100, 13);
+            this.label_grafico8.Size = new System.Drawing.Size(100, 15);
             this.label_grafico8.TabIndex = 13;
             this.label_grafico8.Text = "RTD2";
             // 
@@ -12589,10 +12590,9 @@ namespace Microsoft.Samples.SerialTest {
             // 
             // label_dia
             // 
-            this.label_dia.AutoSize = true;
-            this.label_dia.Location = new System.Drawing.Point(888, 110);
+            this.label_dia.Location = new System.Drawing.Point(888, 100);
             this.label_dia.Name = "label_dia";
-            this.label_dia.Size = new System.Drawing.Size(90, 15);
+            this.label_dia.Size = new System.Drawing.Size(102, 30);
             this.label_dia.TabIndex = 31;
             this.label_dia.Text = "Date";
             // 
@@ -12677,6 +12677,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button6.TabIndex = 3;
             this.button6.Text = "View";
             this.button6.UseVisualStyleBackColor = true;
+            this.button6.Click += new System.EventHandler(this.button6_Click);
             // 
             // panel_pontos
             // 

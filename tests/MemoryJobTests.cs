@@ -260,6 +260,25 @@ namespace RelayConfigurator.Tests
         }
 
         [Fact]
+        public void Profile_view_shows_the_profile_again_after_the_events()
+        {
+            using (new RelayStub("--blocks 40"))
+            using (var app = new FormDriver())
+            {
+                ToCharts(app);
+                Read(app, "button_ler_perfil");
+                Read(app, "button_ler_eventos");
+                app.Click("button6");
+                app.Activate();
+                var perfil = app.Form.perfil_buffer;
+                MouseTo(app, 1);                                   // overview: column 1 is points 154..307
+                Assert.Equal(154, CursorPoint(app));
+                Assert.Equal(Time(perfil, 154).ToString("MMMM d, yyyy", CultureInfo.InvariantCulture), app.Get<Label>("label_dia").Text);
+                AssertShows(Enumerable.Range(154, 154).Max(i => Pu1(perfil, i)), "maskedTextBox_PU1", app);
+            }
+        }
+
+        [Fact]
         public void Sample_files_written_at_start_open_and_chart()
         {
             using (var app = new FormDriver())

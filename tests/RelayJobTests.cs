@@ -181,18 +181,8 @@ namespace RelayConfigurator.Tests
             }
         }
 
-        /// <summary>button5 ("send configuration") is on the configuration-assistant page, which
-        /// MainForm_Load takes out of the window for this product; its Click is raised directly.</summary>
-        static void ClickAssistantButton(FormDriver app)
-        {
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            var button = typeof(Microsoft.Samples.SerialTest.MainForm).GetField("button5", flags).GetValue(app.Form);
-            typeof(Button).GetMethod("OnClick", flags).Invoke(button, new object[] { EventArgs.Empty });
-            WaitIdle(app);
-        }
-
         [Fact]
-        public void Send_configuration_writes_the_settings_the_tag_and_the_serial_number()
+        public void Serial_number_write_sends_the_settings_the_tag_and_the_serial_number()
         {
             using (new RelayStub())
             {
@@ -201,15 +191,16 @@ namespace RelayConfigurator.Tests
                     ChoosePort(app);
                     ReadOnce(app);
                     Edit(app);
-                    app.Get<TextBox>("textBox_reg173").Text = "2025_07000389";
-                    ClickAssistantButton(app);
+                    app.Get<TextBox>("textBox_reg173").Text = "2025_06000077";
+                    app.Click("button15");
+                    WaitIdle(app);
                     Assert.Equal("", Message(app));
                 }
                 using (var app = new FormDriver())
                 {
                     ChoosePort(app);
                     Run(app, "lerConfiguraçõesDoReléToolStripMenuItem");
-                    Assert.Equal("2025_07000389", Text(app, "textBox_reg173"));
+                    Assert.Equal("2025_06000077", Text(app, "textBox_reg173"));
                     Assert.Equal("60", Text(app, "maskedTextBox_reg092"));
                 }
             }
