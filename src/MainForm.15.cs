@@ -166,9 +166,9 @@ namespace Microsoft.Samples.SerialTest
         private void comboBox_reg330_SelectedIndexChanged(object sender, EventArgs e)
         {
             indice_do_atributo = 650;
-            // The 330 side stores index + 1 at offset + 1, a different byte and encoding from the
-            // 130 side.
-            programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg330.SelectedIndex+1);
+            // The 330 side stores the raw index at the offset itself, the same byte and encoding
+            // as the 130 side.
+            programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = (byte)comboBox_reg330.SelectedIndex;
             comboBox_reg130.SelectedIndex = comboBox_reg330.SelectedIndex;
         }
 // 131

@@ -130,6 +130,7 @@ namespace RelayConfigurator.Tests
                 app.Get<ComboBox>("comboBox_reg130").SelectedIndex = 10;
                 app.Get<ComboBox>("comboBox_reg134").SelectedIndex = 10;
                 Assert.Equal(10, app.Form.programacao_reg[263]);
+                Assert.Equal(0, app.Form.programacao_reg[264]);             // its mirror box (reg330) stores the same byte
                 Assert.Equal(10, app.Form.programacao_reg[271]);
                 string saved = Path.Combine(app.Folder, "speeds.rco");
                 app.FileDialog(saved, () => app.Item("toolStripButton4").PerformClick());
