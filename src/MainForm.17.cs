@@ -528,12 +528,14 @@ namespace Microsoft.Samples.SerialTest
                     break;
 
                 case 15:
-                    temp_float *= (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * (float)256.0 + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
+                    float valor_bruto_15 = (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * (float)256.0 + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 
                     // Signed display: raw values above 32768 are moved into the negative range
                     // before scaling down.
-                    if (temp_float > 32768)
-                        temp_float -= 65535;
+                    if (valor_bruto_15 > 32768)
+                        valor_bruto_15 -= 65535;
+
+                    temp_float *= valor_bruto_15;
 
                     temp_float /= (float)64.0;
                     convert_data_to_string_n_casas(temp_float);
@@ -728,20 +730,24 @@ namespace Microsoft.Samples.SerialTest
             switch (((int)medidas_atributo[indice_do_atributo + 3]))
             {
                 case 11:
-                    temp_float *= (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
+                    float valor_medida_11 = (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 
-                    if (temp_float > 32768)
-                        temp_float -= 65536;
+                    if (valor_medida_11 > 32768)
+                        valor_medida_11 -= 65536;
+
+                    temp_float *= valor_medida_11;
 
                     temp_float /= (float)64.0;
                     convert_data_to_string_1_casa(temp_float);
                     break;
 
                 case 21:
-                    temp_float *= (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
+                    float valor_medida_21 = (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 
-                    if (temp_float > 32768)
-                        temp_float -= 65536;
+                    if (valor_medida_21 > 32768)
+                        valor_medida_21 -= 65536;
+
+                    temp_float *= valor_medida_21;
 
                     temp_float /= (float)64.0;
                     convert_data_to_string_1_casa(temp_float);
@@ -849,9 +855,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 pos = indice * 2;
                 // Each table entry is a cumulative second count stored as a low/high pair. The
-                // search stops at the first entry at or past the current total, so the year is the
+                // search stops at the first entry past the current total, so the year is the
                 // entry just before it.
-                if ((SEGUNDOS_POR_ANO[pos + 1] == seg_alto && SEGUNDOS_POR_ANO[pos] >= seg_baixo) || SEGUNDOS_POR_ANO[pos + 1] > seg_alto)
+                if ((SEGUNDOS_POR_ANO[pos + 1] == seg_alto && SEGUNDOS_POR_ANO[pos] > seg_baixo) || SEGUNDOS_POR_ANO[pos + 1] > seg_alto)
                 {
                     // Step back to the last entry that does not exceed the total. The table index
                     // itself becomes the stored year offset.
@@ -881,7 +887,7 @@ namespace Microsoft.Samples.SerialTest
             for (indice = 0; indice < 13; indice++)
             {
                 pos = indice * 2;
-                if ((tabela_mes[pos + 1] == seg_alto && tabela_mes[pos] >= seg_baixo) || tabela_mes[pos + 1] > seg_alto)
+                if ((tabela_mes[pos + 1] == seg_alto && tabela_mes[pos] > seg_baixo) || tabela_mes[pos + 1] > seg_alto)
                 {
                     indice--;
                     pos = indice * 2;
@@ -904,7 +910,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 pos = indice * 2;
                 // The same search finds the day. Days are one-based as well.
-                if ((SEG_NO_DIA[pos + 1] == seg_alto && SEG_NO_DIA[pos] >= seg_baixo) || SEG_NO_DIA[pos + 1] > seg_alto)
+                if ((SEG_NO_DIA[pos + 1] == seg_alto && SEG_NO_DIA[pos] > seg_baixo) || SEG_NO_DIA[pos + 1] > seg_alto)
                 {
                     indice--;
                     pos = indice * 2;
@@ -927,7 +933,7 @@ namespace Microsoft.Samples.SerialTest
                 pos = indice * 2;
                 // Hours stay zero-based. After this search, seg_baixo holds the seconds within the
                 // hour, which is at most 3599, so it fits in the low half alone.
-                if ((SEG_NA_HORA[pos + 1] == seg_alto && SEG_NA_HORA[pos] >= seg_baixo) || SEG_NA_HORA[pos + 1] > seg_alto)
+                if ((SEG_NA_HORA[pos + 1] == seg_alto && SEG_NA_HORA[pos] > seg_baixo) || SEG_NA_HORA[pos + 1] > seg_alto)
                 {
                     indice--;
                     pos = indice * 2;

@@ -369,6 +369,7 @@ namespace RelayConfigurator.Tests
                     Assert.Equal(c.Item3, CursorPoint(app));
                     AssertShows(c.Item2, "maskedTextBox_PU1", app);
                     Assert.Equal(t0.AddMinutes(15 * c.Item3).ToString("HH:mm:ss"), app.Get<Label>("label_hora").Text);
+                    Assert.Equal(t0.AddMinutes(15 * c.Item3).ToString("MMMM d, yyyy", CultureInfo.InvariantCulture), app.Get<Label>("label_dia").Text);
                 }
                 MouseTo(app, 847);                                    // past the stored points
                 Assert.Equal("", app.Get<Label>("label_hora").Text);
