@@ -352,11 +352,12 @@ namespace Microsoft.Samples.SerialTest
             }
         }
         /// <summary>
-        /// Any change of this box, including when the code unchecks it, locks the controls and
-        /// calls ler_tipo_versao_click again. That call closes the port if it is already open.
+        /// Checking this box locks the controls and calls ler_tipo_versao_click again. That
+        /// call closes the port if it is already open.
         /// </summary>
         private void checkBox_ler_medidas_sinalizacoes_CheckedChanged(object sender, EventArgs e)
         {
+            if (!checkBox_ler_medidas_sinalizacoes.Checked) return;
             checkBox_ciclico.Enabled = false;
             lerConfiguraçõesDoReléToolStripMenuItem.Enabled = false;
             salvarConfiguraçõesNoReléToolStripMenuItem.Enabled = false;

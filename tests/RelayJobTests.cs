@@ -68,7 +68,10 @@ namespace RelayConfigurator.Tests
             using (var app = new FormDriver())
             {
                 ChoosePort(app);
-                ReadOnce(app);
+                app.Get<CheckBox>("checkBox_ler_medidas_sinalizacoes").Checked = true;
+                var link = app.Form.modbus;
+                WaitIdle(app);
+                Assert.Same(link, app.Form.modbus);                // one read: the link is not opened again
                 Assert.Equal("S306", app.Get<TextBox>("textBox_reg136").Text);
                 Assert.Equal("v3.1", app.Get<TextBox>("textBox_reg137").Text);
                 // The stand-in's currents are the load in pu times 800 A, through CT ratio 800.

@@ -165,7 +165,7 @@ namespace RelayConfigurator.Tests
                 app.Click("button_SearchCOM");
                 app.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = RelayStub.Link;
                 app.Get<TabControl>("tabControl1").SelectedTab = app.Get<TabPage>("tabPage_medicao");
-                app.Get<CheckBox>("checkBox_ler_medidas_sinalizacoes").Checked = true;
+                app.Get<CheckBox>("checkBox_ciclico").Checked = true;
                 Assert.True(FormDriver.PumpUntil(() => app.Get<MaskedTextBox>("maskedTextBox_reg270_medicao").Text != "", 10000));
                 var link = app.Form.modbus;
                 Assert.True(link.IsOpen);
