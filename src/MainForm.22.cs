@@ -88,8 +88,8 @@ namespace Microsoft.Samples.SerialTest
                         textBox_mensagens.Text = ("Identification not correspond to " + Produto_text);
                 }
 
-                // If both checks fail, this message replaces the identification message.
-                if (versao_float > 2.05f)
+                // When the type matches, the failure comes from the firmware version.
+                if ((tipo_float == 306) && (versao_float <= 2.05f))
                 {
                     if (idioma_portugues.Checked == true)
                         textBox_mensagens.Text = ("Memória de Massa não disponível nesta versão");
