@@ -312,13 +312,13 @@ namespace Microsoft.Samples.SerialTest
 
 			ptr_read = modbus.receiveBuffer[3] * 0x100 + modbus.receiveBuffer[4];
 			// When the pointer echoed by the relay differs from read_block, the pointer register
-			// is rewritten and the copy below still runs with this response's data.
+			// is rewritten and this response's data is not stored.
 			if (read_block != ptr_read)
 			{
 				tentativas_reconectar = 1;
 				retry_perfil = true;
                 single_write_ptr_next_block();
-				
+				return;
 			}
 
 
@@ -699,7 +699,7 @@ namespace Microsoft.Samples.SerialTest
                 // type/version bytes, 9 version text bytes, 32 measurement bytes, then 359
                 // programming bytes. A shorter file causes ReadByte to throw before the menus are
                 // turned back on.
-                file_steam = new FileStream(open_file_dialog.FileName, FileMode.Open, FileAccess.ReadWrite);
+                file_steam = new FileStream(open_file_dialog.FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader file;
                 file = new BinaryReader(file_steam);
 
@@ -857,7 +857,7 @@ namespace Microsoft.Samples.SerialTest
                 FileStream file_steam;
                 // The .rpc layout is the .rco layout followed by QUANTIDADE_BYTES_PC bytes of
                 // profile data.
-                file_steam = new FileStream(open_file_dialog.FileName, FileMode.Open, FileAccess.ReadWrite);
+                file_steam = new FileStream(open_file_dialog.FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader file;
                 file = new BinaryReader(file_steam);
 
