@@ -486,8 +486,8 @@ namespace Microsoft.Samples.SerialTest {
             saveFileDialog1.Title = "Gravar arquivos de registro";
             saveFileDialog1.ShowDialog();
             if (saveFileDialog1.FileName != "") {
-                // Unlike the profile export, the chosen extension is kept as is for the binary
-                // file.
+                // As in the profile export, the binary file always gets the .rev extension.
+                saveFileDialog1.FileName = Path.ChangeExtension(saveFileDialog1.FileName, ".rev");
                 if (File.Exists(saveFileDialog1.FileName))          // Se existir o arquivo, apaga ele
                 {
                     File.Delete(saveFileDialog1.FileName);

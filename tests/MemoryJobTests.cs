@@ -246,6 +246,8 @@ namespace RelayConfigurator.Tests
                 UseFile(app, "button17", rev);
                 Assert.Equal(23444, new FileInfo(rev).Length);
                 Assert.Contains(" G1 OUTPUT ;ON;", File.ReadAllText(Path.Combine(app.Folder, "events.txt")));
+                UseFile(app, "button17", Path.Combine(app.Folder, "copy.txt"));      // a .txt name keeps the binary file too
+                Assert.Equal(23444, new FileInfo(Path.Combine(app.Folder, "copy.rev")).Length);
                 UseFile(app, "button_arquivo_ler_eventos", rev);
                 Assert.StartsWith(rev, app.Get<TextBox>("textBox_mensagens").Text);
                 Assert.Equal(events.Take(23040), app.Form.eventos_buffer.Take(23040));
