@@ -1298,9 +1298,8 @@ namespace Microsoft.Samples.SerialTest
         //ENTER no 069: f2->050,f3,f5,f6->070,f7,f8,t->050  
         private void maskedTextBox_reg069_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // In mode 2 the result of this branch is overridden by the unconditional block below
-            // it. The inner check of reg007 picks reg050 in both arms, so it does not change the
-            // outcome either.
+            // In mode 2 this branch sends focus to reg050. The inner check of reg007 picks reg050
+            // in both arms, so it does not change the outcome.
             if (comboBox_reg017.SelectedIndex == 2)
             {
                 if (radioButton_reg007_ligar.Checked == true)
@@ -1321,10 +1320,9 @@ namespace Microsoft.Samples.SerialTest
                 }
             }
 
-            // This check runs even after the mode-2 branch above has moved focus to reg050. So in
-            // mode 2 one Enter passes focus through reg050 and leaves it on reg070, and reg070 is
-            // where the user always ends up from here.
-            if (e.KeyChar == '\r')
+            // This check runs only outside mode 2, and then reg070 is where the user ends up
+            // from here.
+            else if (e.KeyChar == '\r')
             {
                 maskedTextBox_reg070.Focus();
                 maskedTextBox_reg070.SelectAll();
@@ -1334,9 +1332,8 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_reg070_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Any target this branch picks is replaced by the unconditional block that follows.
-            // Both arms also call SelectAll on their field, so the reg021 selection does not
-            // survive the next move.
+            // In mode 3 this branch picks reg050 or reg021 from reg007.
+            // Both arms also call SelectAll on their field.
             if (comboBox_reg017.SelectedIndex == 3)
             {
                 if (radioButton_reg007_ligar.Checked == true)
@@ -1358,9 +1355,9 @@ namespace Microsoft.Samples.SerialTest
             }
 
 
-            // This block is not inside an else, so it runs after the mode-3 branch too. Focus
-            // therefore always ends on reg050, even when that branch first sent it to reg021.
-            if (e.KeyChar == '\r')
+            // This block is inside an else, so it runs only outside mode 3, and focus then ends
+            // on reg050.
+            else if (e.KeyChar == '\r')
             {
                 maskedTextBox_reg050.Focus();
                 maskedTextBox_reg050.SelectAll();
