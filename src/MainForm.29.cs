@@ -57,8 +57,10 @@ namespace Microsoft.Samples.SerialTest
 				}
 			} else
 			if (this.radioButton_reg154_Enb2_sim.Checked) {
-				this.maskedTextBox_reg081.Focus();
-				this.maskedTextBox_reg081.SelectAll();
+				if (e.KeyChar == '\r') {
+					this.maskedTextBox_reg081.Focus();
+					this.maskedTextBox_reg081.SelectAll();
+				}
 			} else {
 				if (this.comboBox_reg017.SelectedIndex == 3) {
 					if (e.KeyChar == '\r') {
@@ -135,8 +137,10 @@ namespace Microsoft.Samples.SerialTest
 						this.maskedTextBox_reg083.SelectAll();
 					}
 				} else if (this.radioButton_reg154_Enb2_sim.Checked) {
-					this.maskedTextBox_reg084.Focus();
-					this.maskedTextBox_reg084.SelectAll();
+					if (e.KeyChar == '\r') {
+						this.maskedTextBox_reg084.Focus();
+						this.maskedTextBox_reg084.SelectAll();
+					}
 				} else {
 					if (e.KeyChar == '\r') {
 						this.maskedTextBox_reg085.Focus();
@@ -184,8 +188,10 @@ namespace Microsoft.Samples.SerialTest
 						this.maskedTextBox_reg086.SelectAll();
 					}
 				} else if (this.radioButton_reg154_Enb2_sim.Checked) {
-					this.maskedTextBox_reg087.Focus();
-					this.maskedTextBox_reg087.SelectAll();
+					if (e.KeyChar == '\r') {
+						this.maskedTextBox_reg087.Focus();
+						this.maskedTextBox_reg087.SelectAll();
+					}
 				} else {
 					if (e.KeyChar == '\r') {
 						this.maskedTextBox_reg024.Focus();
@@ -268,8 +274,10 @@ namespace Microsoft.Samples.SerialTest
 						this.maskedTextBox_reg089.SelectAll();
 					}
 				} else if (this.radioButton_reg154_Enb2_sim.Checked) {
-					this.maskedTextBox_reg090.Focus();
-					this.maskedTextBox_reg090.SelectAll();
+					if (e.KeyChar == '\r') {
+						this.maskedTextBox_reg090.Focus();
+						this.maskedTextBox_reg090.SelectAll();
+					}
 				} else {
 					if (e.KeyChar == '\r') {
 						this.maskedTextBox_reg021.Focus();
@@ -668,8 +676,10 @@ namespace Microsoft.Samples.SerialTest
 					this.maskedTextBox_reg238.SelectAll();
 				}
 			} else if (this.radioButton_reg154_Enb202_sim.Checked) {
-				this.maskedTextBox_reg239.Focus();
-				this.maskedTextBox_reg239.SelectAll();
+				if (e.KeyChar == '\r') {
+					this.maskedTextBox_reg239.Focus();
+					this.maskedTextBox_reg239.SelectAll();
+				}
 			} else {
 				// Both enable options are off here, so the next field depends only on the variant:
 				// index 3 continues at reg240, index 2 jumps ahead to reg246, and indexes 0 and 1
@@ -924,8 +934,10 @@ namespace Microsoft.Samples.SerialTest
 						this.maskedTextBox_reg247.SelectAll();
 					}
 				} else if (this.radioButton_reg154_Enb2_sim.Checked) {
-					this.maskedTextBox_reg248.Focus();
-					this.maskedTextBox_reg248.SelectAll();
+					if (e.KeyChar == '\r') {
+						this.maskedTextBox_reg248.Focus();
+						this.maskedTextBox_reg248.SelectAll();
+					}
 				} else if (this.radioButton_reg206_sim.Checked) {
 					if (e.KeyChar == '\r') {
 						this.maskedTextBox_reg250.Focus();
