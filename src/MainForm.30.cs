@@ -383,8 +383,7 @@ namespace Microsoft.Samples.SerialTest
                         maskedTextBox_reg267.SelectAll();
                     }
                 }
-
-                if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
+                else if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
                 {
                     if (radioButton_reg207_sim.Checked == true)
                     {
@@ -980,7 +979,7 @@ namespace Microsoft.Samples.SerialTest
                         maskedTextBox_reg288.SelectAll();
                     }
                 }
-                if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
+                else if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
                 {
                     if (e.KeyChar == '\r')
                     {
@@ -1019,7 +1018,7 @@ namespace Microsoft.Samples.SerialTest
                         maskedTextBox_reg288.SelectAll();
                     }
                 }
-                if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
+                else if (comboBox_reg017.SelectedIndex == 0 || comboBox_reg017.SelectedIndex == 1)
                 {
                     if (e.KeyChar == '\r')
                     {
