@@ -320,18 +320,14 @@ namespace Microsoft.Samples.SerialTest
 		private void checkBox_121_CheckedChanged(object sender, System.EventArgs e)
 		{
 			indice_do_atributo = 105;
-			// The byte is set to 1 whether the box was checked or cleared. It is never reset by
-			// this handler.
-			programacao_reg[(int)registro_atributo[indice_do_atributo+2]] = 1;
+			// The byte is set to 1 when the box is checked and to 0 when it is cleared.
+			programacao_reg[(int)registro_atributo[indice_do_atributo+2]] = (byte)(((CheckBox)sender).Checked ? 1 : 0);
 		}
 
 		private void checkBox_122_CheckedChanged(object sender, System.EventArgs e)
 		{
 			indice_do_atributo = 110;
-			programacao_reg[(int)registro_atributo[indice_do_atributo+2]] = 1;
-			// The second assignment overwrites the first, so this register always ends up 0
-			// whatever the checkbox state.
-			programacao_reg[(int)registro_atributo[indice_do_atributo+2]] = 0;
+			programacao_reg[(int)registro_atributo[indice_do_atributo+2]] = (byte)(((CheckBox)sender).Checked ? 1 : 0);
 		}
 
 		/// <summary>
