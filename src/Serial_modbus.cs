@@ -102,7 +102,18 @@ namespace Microsoft.Samples.SerialTest
                     com.StopBits = StopBits.Two;
                     break;
             }
-            com.Parity = Parity.None;
+            switch (paridade)
+            {
+                case 0:
+                    com.Parity = Parity.None;
+                    break;
+                case 1:
+                    com.Parity = Parity.Even;
+                    break;
+                case 2:
+                    com.Parity = Parity.Odd;
+                    break;
+            }
             com.DataBits = 8;
             com.ReadTimeout = read_timeout;
             com.WriteTimeout = 3000;
@@ -567,9 +578,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 if (disposing)
                 {
+                    CloseThreads();
                     if (com != null && com.IsOpen)
                     {
-                        CloseThreads();
                         com.Close();
 						this.disposed=true;
                     }

@@ -54,5 +54,23 @@ namespace RelayConfigurator.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Parity_list_position_one_is_even_parity()
+        {
+            using (var pty = new Pty())
+            {
+                var link = new Serial_modbus(pty.SlavePath, 200, 1, 0, 1);          // "1 - even parity"
+                try
+                {
+                    var port = (System.IO.Ports.SerialPort)typeof(Serial_modbus).GetField("com", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(link);
+                    Assert.Equal(System.IO.Ports.Parity.Even, port.Parity);
+                }
+                finally
+                {
+                    link.Close();
+                }
+            }
+        }
     }
 }
