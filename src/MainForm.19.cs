@@ -175,7 +175,7 @@ namespace Microsoft.Samples.SerialTest
 					MakeMaximum_PU_HS_RTD_154();
 					ler_maior_PU_HS_RTD_janela_work_buffer();
 					buffer_offset = 0;
-					grafico_pc(this.work_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+					grafico_pc(this.work_buffer, QUANTIDADE_PONTOS_JANELA, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 					panelFunctionDiagram.Cursor = Cursors.SizeWE;
 				}
 				else
@@ -197,7 +197,7 @@ namespace Microsoft.Samples.SerialTest
 					System.Array.Copy(this.perfil_buffer, this.work_buffer, (int)QUANTIDADE_BYTES_PC);
 					// The detailed chart is drawn from perfil_buffer. work_buffer now holds the
 					// same bytes, so records read later by eventos_estados match the chart.
-					grafico_pc(this.perfil_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+					grafico_pc(this.perfil_buffer, QUANTIDADE_PONTOS_JANELA, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 					// The SizeWE cursor is shown only in the overview. The detailed window goes
 					// back to the arrow.
 					panelFunctionDiagram.Cursor = Cursors.Arrow;

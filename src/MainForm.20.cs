@@ -705,7 +705,7 @@ namespace Microsoft.Samples.SerialTest
             //Clear perfil buffer
             Array.Clear(perfil_buffer, 0, 3908880);
             // Draws the load-profile chart from the cleared buffer, so it starts empty.
-            grafico_pc(perfil_buffer, 130296d, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+            grafico_pc(perfil_buffer, QUANTIDADE_PONTOS_PC, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 
             if (SelecaoProduto == "UCPT3")
             {

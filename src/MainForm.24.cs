@@ -24,7 +24,7 @@ namespace Microsoft.Samples.SerialTest
             if (radioButton_n_pontos.Checked) {
 				try {
 					n_pontos = Convert.ToDouble(maskedTextBox_n_pontos.Text);
-					if (n_pontos < 1 || n_pontos > 130296) {
+					if (n_pontos < 1 || n_pontos > QUANTIDADE_PONTOS_PC) {
 						maskedTextBox_n_pontos.Text = "ERRO";
 						n_pontos_fora_de_faixa = true;
 					}
@@ -93,7 +93,7 @@ namespace Microsoft.Samples.SerialTest
         {
             Array.Clear(perfil_buffer, 0, (int)QUANTIDADE_BYTES_PC);
             // The plot is cleared by drawing the zeroed buffer before the read begins.
-            grafico_pc(perfil_buffer, 130296, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+            grafico_pc(perfil_buffer, QUANTIDADE_PONTOS_PC, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 
 
             modbus.receiveBuffer[0] = 90;
@@ -345,7 +345,7 @@ namespace Microsoft.Samples.SerialTest
 					MakeMaximum_PU_HS_RTD_154();
 					ler_maior_PU_HS_RTD_janela_work_buffer();
 					buffer_offset = 0;
-					grafico_pc(work_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+					grafico_pc(work_buffer, QUANTIDADE_PONTOS_JANELA, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 					panelFunctionDiagram.Cursor = Cursors.SizeWE;
 				}
 
@@ -404,7 +404,7 @@ namespace Microsoft.Samples.SerialTest
 				// column.
 				if( FatorDeCompressaoPerfil != 1) 
                     buffer_offset = (int)((mouse_x + 1) * QUANTIDADE_PONTOS_COMPRESSAO_PERFIL - (mouse_x + 1));
-                grafico_binarias(perfil_buffer, buffer_offset, 853, 'B');
+                grafico_binarias(perfil_buffer, buffer_offset, QUANTIDADE_PONTOS_JANELA, 'B');
                 
             }
             else
@@ -414,7 +414,7 @@ namespace Microsoft.Samples.SerialTest
                 perfil_tipo = 'C';
                 perfil_coseno_fi_troca();
                 ler_maior_PU_HS_RTD_janela_perfil_buffer();
-                grafico_pc(perfil_buffer, 130296, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+                grafico_pc(perfil_buffer, QUANTIDADE_PONTOS_PC, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
             }
             
         }
@@ -439,7 +439,7 @@ namespace Microsoft.Samples.SerialTest
             MakeMaximum_PU_HS_RTD_154();
             ler_maior_PU_HS_RTD_janela_work_buffer();
             buffer_offset = 0;
-            grafico_pc(work_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+            grafico_pc(work_buffer, QUANTIDADE_PONTOS_JANELA, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
             panelFunctionDiagram.Cursor = Cursors.SizeWE;
         }
 
@@ -483,7 +483,7 @@ namespace Microsoft.Samples.SerialTest
 				perfil_tipo = 'C';
 				perfil_coseno_fi_troca();
 				buffer_offset = 0;
-				grafico_binarias(eventos_buffer, buffer_offset, 853, 'B');
+				grafico_binarias(eventos_buffer, buffer_offset, QUANTIDADE_PONTOS_JANELA, 'B');
 				button_ler_eventos.Text = "";
 				desconectar();
 				fixou_cursor_2 = false;
@@ -501,7 +501,7 @@ namespace Microsoft.Samples.SerialTest
 
             Array.Clear(eventos_buffer, 0, (int)QUANTIDADE_BYTES_EVENTOS);
 			buffer_offset = 0;
-            grafico_binarias(eventos_buffer, buffer_offset, 853, 'B');
+            grafico_binarias(eventos_buffer, buffer_offset, QUANTIDADE_PONTOS_JANELA, 'B');
 
             modbus.receiveBuffer[0] = 90;
             modbus.receiveBuffer[1] = 3;
@@ -567,7 +567,7 @@ namespace Microsoft.Samples.SerialTest
 				perfil_tipo = 'C';
 				perfil_coseno_fi_troca();
 				buffer_offset = 0;
-                grafico_binarias(eventos_buffer, buffer_offset, 853, 'B');
+                grafico_binarias(eventos_buffer, buffer_offset, QUANTIDADE_PONTOS_JANELA, 'B');
                 desconectar();
                 lendo_perfil_oscilo_eventos = false;
                 fixou_cursor_2 = false;
@@ -910,7 +910,7 @@ namespace Microsoft.Samples.SerialTest
 				MakeMaximum_PU_HS_RTD_154();
 				ler_maior_PU_HS_RTD_janela_work_buffer();
 				buffer_offset = 0;
-				grafico_pc(work_buffer, 853, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
+				grafico_pc(work_buffer, QUANTIDADE_PONTOS_JANELA, buffer_offset, maior_pu_float, maior_hs_float, maior_rtd_float, 'M');
 				panelFunctionDiagram.Cursor = Cursors.SizeWE;
                 textBox_mensagens.Text = open_file_dialog.FileName + " - Aguardando comando";
                 textBox_mensagens.BackColor = SystemColors.Window;

@@ -458,7 +458,7 @@ namespace Microsoft.Samples.SerialTest {
                 ordenar_eve();
                 buffer_offset = 0;
                 // Draws the binary channels from the start of the event buffer over 853 points.
-                grafico_binarias(eventos_buffer, buffer_offset, 853, 'B');
+                grafico_binarias(eventos_buffer, buffer_offset, QUANTIDADE_PONTOS_JANELA, 'B');
                 textBox_mensagens.Text = openFileDialog1.FileName + " - Aguardando comando";
                 textBox_mensagens.BackColor = SystemColors.Window;
                 fixou_cursor_2 = false;
