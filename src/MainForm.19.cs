@@ -23,12 +23,12 @@ namespace Microsoft.Samples.SerialTest
 			// is the most significant. For example, mouse_x = 10 with buffer_offset = 1573 reads
 			// bytes 47490 to 47495. The index is not bounds-checked, so the array throws if the
 			// cursor is past the loaded data.
-			time_tic_dnp = (long)((long)((long)((long)((long)((long)((long)work_buffer[((mouse_x + buffer_offset) * 30) + 5] << 40) +
-			(long)((long)work_buffer[((mouse_x + buffer_offset) * 30) + 4] << 32)) +
-			(long)((long)work_buffer[((mouse_x + buffer_offset) * 30) + 3] << 24)) +
-			(long)((long)work_buffer[((mouse_x + buffer_offset) * 30) + 2] << 16)) +
-			(long)((long)work_buffer[((mouse_x + buffer_offset) * 30) + 1] << 8)) +
-			(long)work_buffer[((mouse_x + buffer_offset) * 30)]);
+			time_tic_dnp = ((long)work_buffer[((mouse_x + buffer_offset) * 30) + 5] << 40) +
+			((long)work_buffer[((mouse_x + buffer_offset) * 30) + 4] << 32) +
+			((long)work_buffer[((mouse_x + buffer_offset) * 30) + 3] << 24) +
+			((long)work_buffer[((mouse_x + buffer_offset) * 30) + 2] << 16) +
+			((long)work_buffer[((mouse_x + buffer_offset) * 30) + 1] << 8) +
+			work_buffer[((mouse_x + buffer_offset) * 30)];
 
 			// The tick count is divided by 1000 and must fall strictly between the two bounds.
 			// Anything outside them, including an all-zero record, is treated as having no valid
