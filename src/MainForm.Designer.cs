@@ -16025,7 +16025,7 @@ namespace Microsoft.Samples.SerialTest {
         private System.Windows.Forms.Timer timer_watch_dog;
         private System.Windows.Forms.Timer timer_left_right_cursor;
 
-        // Seleção lida de programacao_reg antes de ir para o SelectedIndex de um comboBox (MainForm.17.cs/23.cs).
+        // Seleção lida de programacao_reg antes de ir para o SelectedIndex de um comboBox (MainForm.Scaling.cs/MainForm.SettingsView.cs).
         private byte comboBox_select;
     }
 }
