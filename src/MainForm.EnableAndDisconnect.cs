@@ -644,6 +644,10 @@ namespace Microsoft.Samples.SerialTest	// módulo serial - 19 set 2005
                 // Puts the main timer back to the cyclic reading interval after the link closes.
                 timerMain.Interval = timer_ciclico;
 			}
+			// Only the reconnect in timerMain_Tick disconnects after more misses than tentativas_prog.
+			// Any other disconnect ends the run, so the next read starts afresh, not as a resume.
+			if (tentativas_counter <= tentativas_prog)
+				tentativas_reconectar = 0;
 
 		}
 

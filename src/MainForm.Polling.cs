@@ -22,6 +22,7 @@ namespace Microsoft.Samples.SerialTest
                 // reopened. tentativas_reconectar counts these reconnects for the screen.
                 if (tentativas_counter > tentativas_prog)
                 {
+                    bool lendo_memoria = lendo_perfil_oscilo_eventos;
                     fixou_cursor_2 = false;
                     fixou_cursor_1 = false;
                     lendo_perfil_oscilo_eventos = false;
@@ -39,13 +40,14 @@ namespace Microsoft.Samples.SerialTest
                     // no-answer message and clears cyclic mode.
                     if (tentativas_reconectar < 60)
                     {
-                        // The flag is set again here because it was cleared above. While it is
-                        // true, the tick leaves timerMain.Interval alone instead of putting it
-                        // back to timer_ciclico.
-                        lendo_perfil_oscilo_eventos = true;
+                        // The flag gets back the value it had before it was cleared above, so a
+                        // profile or event read keeps its short interval and any other read
+                        // keeps timer_ciclico.
+                        lendo_perfil_oscilo_eventos = lendo_memoria;
                         // The port is closed at this point, so this call reopens it. With
-                        // tentativas_reconectar above zero it resumes through
-                        // ler_perfil_carga_Click rather than rereading the type and version.
+                        // tentativas_reconectar above zero it resumes the interrupted request
+                        // (a profile block through ler_perfil_carga_Click) rather than rereading
+                        // the type and version.
                         ler_tipo_versao_click();
                     }
                     else
@@ -56,7 +58,7 @@ namespace Microsoft.Samples.SerialTest
                             textBox_mensagens.Text = "Serial COM or Address not answers";
                         blink_counter = 0;
                         textBox_mensagens.Visible = true;
-                        // The run is over: the next action starts afresh, not as a profile resume.
+                        // The run is over: the next action starts afresh, not as a resume.
                         tentativas_reconectar = 0;
                         checkBox_ciclico.CheckState = CheckState.Unchecked;
                         button_ler_perfil.Text = "";
@@ -743,10 +745,20 @@ namespace Microsoft.Samples.SerialTest
                     // reconnect limit.
                     tentativas_tela = tentativas_counter = 0;
                     timerMain.Enabled = false;
+                    // On a reconnect the closed link still holds the request that went unanswered.
+                    Serial_modbus modbus_anterior = modbus;
                     OpenPort();
                     Cursor = Cursors.Arrow;
-                    if (tentativas_reconectar > 0)
+                    if (tentativas_reconectar > 0 && modbus_anterior.address == 400)
                         ler_perfil_carga_Click();
+                    else if (tentativas_reconectar > 0)
+                    {
+                        // Any other interrupted request is sent again on the new link.
+                        modbus.receiveBuffer[0] = 0x5a;
+                        modbus.receiveBuffer[1] = modbus_anterior.receiveBuffer[1];
+                        modbus.address = modbus_anterior.address;
+                        timerMain.Enabled = true;
+                    }
                     else
                     {
                         modbus.receiveBuffer[0] = 0x5a;

@@ -30,6 +30,8 @@ namespace Microsoft.Samples.SerialTest
 					"1 - IEEE Std C57.91 : 1995"});
 				comboBox_reg017.Items.AddRange(new object[] {
 					"2 - IEC 60076-7: 2005"});
+				comboBox_reg017.Items.AddRange(new object[] {
+					"3 - Bottom oil method"});
             
 				comboBox_reg217.Items.AddRange(new object[] {
 					"0 - NBR 5416:1997"});
@@ -37,6 +39,8 @@ namespace Microsoft.Samples.SerialTest
 					"1 - IEEE Std C57.91 : 1995"});
 				comboBox_reg217.Items.AddRange(new object[] {
 					"2 - IEC 60076-7: 2005"});
+				comboBox_reg217.Items.AddRange(new object[] {
+					"3 - Bottom oil method"});
 
 				// Setting the partner radio makes its handler set this one back. That loop stops
 				// because assigning Checked its current value raises no further CheckedChanged.

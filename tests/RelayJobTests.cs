@@ -288,6 +288,32 @@ namespace RelayConfigurator.Tests
             }
         }
 
+        [Fact]
+        public void A_reconnect_while_reading_continuously_resumes_the_measurements_and_the_next_read_reads_the_settings()
+        {
+            using (new RelayStub())
+            using (var app = new FormDriver())
+            {
+                app.Type("maskedTextBox_tentativas", "3");
+                ChoosePort(app);
+                var current = app.Get<MaskedTextBox>("maskedTextBox_reg270_medicao");
+                app.Get<CheckBox>("checkBox_ciclico").Checked = true;
+                Assert.True(FormDriver.PumpUntil(() => current.Text != "", 15000));
+                app.Form.rele_address = 2;                          // the relay stops answering
+                Assert.True(FormDriver.PumpUntil(() => Text(app, "label_reconectando") == "1", 15000));
+                app.Form.rele_address = 1;
+                current.Text = "";
+                Assert.True(FormDriver.PumpUntil(() => current.Text != "", 15000));
+                Assert.Equal(270, app.Form.modbus.address);         // still measuring, no profile read
+                Assert.False(app.Form.lendo_perfil_oscilo_eventos);
+                app.Get<CheckBox>("checkBox_ciclico").Checked = false;
+                WaitIdle(app);
+                app.Type("maskedTextBox_reg021", "80");
+                Run(app, "lerConfiguraçõesDoReléToolStripMenuItem");
+                Assert.Equal("75", Text(app, "maskedTextBox_reg021"));
+            }
+        }
+
         [Theory]
         [InlineData("maskedTextBox_endereco_comp", "248")]
         [InlineData("maskedTextBox_tempo_retransmissao", "0.2")]

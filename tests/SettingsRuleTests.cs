@@ -100,6 +100,24 @@ namespace RelayConfigurator.Tests
             }
         }
 
+        // Standard 3 (bottom oil method) is listed while the bottom oil sensor is on.
+        [Fact]
+        public void The_bottom_oil_method_is_listed_and_stored_only_with_the_bottom_oil_sensor()
+        {
+            using (var app = new FormDriver())
+            {
+                SettingsJobTests.OpenFactory(app);
+                app.Get<RadioButton>("radioButton_reg012_desligar").Checked = true;
+                app.Get<RadioButton>("radioButton_reg012_ligar").Checked = true;
+                app.Get<ComboBox>("comboBox_reg017").SelectedIndex = 3;
+                Assert.Equal(3, app.Form.programacao_reg[37]);
+                Assert.Equal("3 - Bottom oil method", app.Get<ComboBox>("comboBox_reg017").SelectedItem);
+                app.Get<RadioButton>("radioButton_reg012_desligar").Checked = true;
+                Assert.Equal(3, app.Get<ComboBox>("comboBox_reg017").Items.Count);
+                Assert.Equal(0, app.Form.programacao_reg[37]);
+            }
+        }
+
         [Fact]
         public void Language_switch_keeps_every_list_selection()
         {
